@@ -1,0 +1,44 @@
+using System.Data.SqlClient;
+
+
+namespace DataAccessComponent.DataManager
+{
+	/// <summary>
+	/// Summary description for SqlParameterHelper.
+	/// </summary>
+	public class SqlParameterHelper
+	{
+        /// <summary>
+        /// Wraps one name/value pair in a one-element array, the form the stored procedure classes
+        /// take as Parameters. SqlParameter infers the SQL type from the value's runtime type.
+        /// </summary>
+        internal static SqlParameter[] CreateSqlParameters(string parameterName, object parameterValue)
+        {
+
+            SqlParameter[] sqlParameter= new SqlParameter[1];
+            SqlParameter sqlParam = new SqlParameter(parameterName,parameterValue);
+            sqlParameter[0] = sqlParam;
+
+            return sqlParameter;
+
+        }
+
+        /// <summary>
+        /// Same as the single-pair overload, but the two parameters keep the order of the
+        /// arguments.
+        /// </summary>
+        internal static SqlParameter[] CreateSqlParameters(string parameterName, object parameterValue, string parameterName2, object parameterValue2)
+        {
+
+            SqlParameter[] sqlParameters= new SqlParameter[2];
+            SqlParameter sqlParameter = new SqlParameter(parameterName,parameterValue);
+            sqlParameters[0] = sqlParameter;
+
+            SqlParameter sqlParameter2 = new SqlParameter(parameterName2,parameterValue2);
+            sqlParameters[1] = sqlParameter2;
+
+            return sqlParameters;
+
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using Microsoft.ApplicationBlocks.Data;
+using ObjectLibrary;
+using DataAccessComponent.StoredProcedureManager.DataTableConverters;
+
+namespace DataAccessComponent.StoredProcedureManager.DeleteProcedures
+{
+    /// <summary>
+    /// Club_Delete targets the Club table; the ClubPlayer procedures use a separate table name.
+    /// </summary>
+    public class DeleteClubStoredProcedure : StoredProcedure
+    {
+        public DeleteClubStoredProcedure()
+        { 
+            Init(); 
+        }
+
+        private void Init()
+        {
+            ProcedureName = "Club_Delete";
+            TableName = "Club";
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System.Data.SqlClient;
+using Microsoft.ApplicationBlocks.Data;
+namespace DataAccessComponent.StoredProcedureManager.FetchProcedures
+{
+  public class FindBlockListStoredProcedure : StoredProcedure
+  {
+    public FindBlockListStoredProcedure()
+    {
+      Init();
+    }
+    private void Init()
+    {
+      // Must match the stored procedure name in the database exactly, or SQL Server rejects the
+      // call.
+      this.ProcedureName = "BlockList_Find";
+      this.TableName     = "BlockList";
+    }
+  }
+}

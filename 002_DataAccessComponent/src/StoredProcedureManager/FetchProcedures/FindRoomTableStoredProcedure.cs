@@ -1,0 +1,23 @@
+using Microsoft.ApplicationBlocks.Data;
+using ObjectLibrary;
+using DataAccessComponent.StoredProcedureManager.DataTableConverters;
+
+namespace DataAccessComponent.StoredProcedureManager.FetchProcedures
+{
+    /// <summary>
+    /// Uses the RoomTable table, not Room; keep the two apart when adding room procedures.
+    /// </summary>
+    public class FindRoomTableStoredProcedure : StoredProcedure
+    {
+        public FindRoomTableStoredProcedure()
+        {
+            Init();
+        }
+
+        private void Init()
+        {
+            ProcedureName = "RoomTable_Find";
+            TableName = "RoomTable";
+        }
+    }
+}

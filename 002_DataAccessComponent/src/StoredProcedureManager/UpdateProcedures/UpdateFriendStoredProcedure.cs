@@ -1,0 +1,23 @@
+using System.Data.SqlClient;
+using Microsoft.ApplicationBlocks.Data;
+using ObjectLibrary;
+
+namespace DataAccessComponent.StoredProcedureManager.UpdateProcedures
+{
+    public class UpdateFriendStoredProcedure : StoredProcedure
+    {
+
+        public UpdateFriendStoredProcedure()
+        {
+            Init();
+        }
+
+
+        private void Init()
+        {
+            // Same Friend table as the fetch-all class; only the routine name differs here.
+            ProcedureName = "Friend_Update";
+            TableName = "Friend";
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Data.SqlClient;
+using Microsoft.ApplicationBlocks.Data;
+
+namespace DataAccessComponent.StoredProcedureManager.UpdateProcedures
+{
+  public class UpdateOutBoxStoredProcedure : StoredProcedure
+  {
+    public UpdateOutBoxStoredProcedure()
+    {
+      Init();
+    }
+    private void Init()
+    {
+      // Must match the stored procedure name in the database exactly, or SQL Server rejects the
+      // call.
+      this.ProcedureName = "OutBox_Update";
+      this.TableName     = "OutBox";
+    }
+  }
+}

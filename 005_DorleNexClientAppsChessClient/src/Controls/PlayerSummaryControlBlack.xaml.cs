@@ -1,0 +1,570 @@
+using System;
+using System.ServiceModel;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+using LorriFen.Core.UltimateGraphics;
+using DorleNex.Shared.Util;
+using DorleNex.ClientApps.ChessClient.ChessManagerService;
+using DorleNex.ClientApps.ChessClient.NotificationService;
+using DorleNex.ClientApps.ChessClient.Util;
+using ObjectLibrary.BusinessObjects;
+using ObjectLibrary.Enumerations;
+using ObjectLibrary.Messages;
+using ObjectLibrary.Util;
+using LorriFen.Core.UltimateIO;
+
+
+namespace DorleNex.ClientApps.ChessClient.Controls
+{
+    /// <summary>
+    /// This control represents a Player for the Black side
+    /// </summary>
+    public partial class PlayerSummaryControlBlack : UserControl
+    {
+
+        #region Private Variables
+        /// <summary>
+        /// Set and read only through the Callback property. PlayBlackButton_Click does not use it.
+        /// </summary>
+        private NotificationServiceCallBack callback;
+        /// <summary>
+        /// PlayBlackButton_Click declares its own local ChessManagerServerClient named client.
+        /// Inside that method the local hides this field.
+        /// </summary>
+        private NotificationServiceClient client;
+        #endregion
+
+        #region Constructor
+
+            /// <summary>
+            /// Create a new instance of this object
+            /// </summary>
+            public PlayerSummaryControlBlack()
+            {
+                // Initialize the Component
+                InitializeComponent();
+            }
+
+        #endregion
+
+        #region Methods
+
+            #region PlayBlackButton_Click(object sender, EventArgs e)
+            /// <summary>
+            /// Event is fired when the PlayBlackButton_Click Event occurs
+            /// </summary>
+            public void PlayBlackButton_Click(object sender, EventArgs e)
+            {
+                // Seats the logged-in player as Black using a new ChessManagerServerClient.
+                // Nothing is sent unless TableID and PlayerID are both above zero. Both read 0
+                // when this control is not inside a TableSummaryControl's DockPanel or not hosted
+                // in a ViewTablesWindow, so in that case the click does nothing. Any exception,
+                // including one from the service call, shows a generic message box and leaves the
+                // window open.
+                try
+                {
+                    // local
+                    ChessMatch chessMatch = null;
+
+                    // verify everything is valid
+                    if (HasTableID && HasPlayerID)
+                    {
+                        // create the Service
+                        ChessManagerServerClient client = new ChessManagerServerClient();
+                                                
+                        // Create the request
+                        SeatPlayerAtTableRequest request = new SeatPlayerAtTableRequest(PlayerID,
+                                                                                        TableID,
+                                                                                        SideEnum.Black,
+                                                                                        ClubID,
+                                                                                        RoomID);
+
+                        // call the service method
+                        SeatPlayerAtTableResponse response = client.SeatPlayerAtTable(request);
+
+                        // verify the response is valid
+                        if (response != null)
+                        {
+                            // Set the match containing the table where the player was seated
+                            chessMatch = response.SeatPlayerAtTableResult;
+                        }
+
+                        // if this object is valid
+                        if ((chessMatch != null) && (!chessMatch.HasError) && (chessMatch.HasTable) && (chessMatch.HasBlackPlayer))
+                        {
+                            // Move to the newly created MainBoard window
+                            MainBoard mainBoard = new MainBoard(chessMatch, chessMatch.Table, chessMatch.BlackPlayer, SideEnum.Black);
+                            // The reply counts as success only when it has no error, has a table
+                            // and has a black player. That black player and SideEnum.Black are
+                            // passed to the board. The board is shown before this window is
+                            // closed, so the application always has a window on screen.
+                            mainBoard.Show();
+
+                            // close this window
+                            Window window = Window.GetWindow(this);
+
+                            // if the window is valid
+                            if (window != null)
+                            {
+                                // close this window
+                                window.Close();
+                            }
+                        }
+                        else
+                        {
+                            // show a message about why this table could not be joined.
+                            MessageBoxHelper.ShowMessage("Sorry we were unable to sit you at table" + chessMatch.TableID.ToString(),
+                                                        "DorleNex Chess Client");
+                        }
+                    }
+                }
+                catch (Exception error)
+                {
+                    // get the error text
+                    string text = error.ToString();
+
+                    // show a messsage to the end-user
+                    MessageBox.Show("An error occurred attempting to sit at this seat.", "DorleNex Server Error");
+                }
+            }
+            #endregion
+
+            #region DisplayPlayer(Player player)
+            /// <summary>
+            /// This method displays the Player
+            /// </summary>
+            internal void DisplayPlayer(Player player)
+            {
+                // if the 'player' object exists
+                if (player != null)
+                {
+                    // Hide the Play Black Button
+                    this.PlayBlackButton.Visibility = Visibility.Hidden;
+
+                     // Display the PlayerName
+                    this.PlayerNameLabel.Content = player.Name;
+
+                    // Display the Rating
+                    this.RatingLabel.Content = player.Rating;
+
+                    // Make the PlayerNameLabel Visible
+                    this.PlayerNameLabel.Visibility = Visibility.Visible;
+
+                    // Make the RatingLabel Visible
+                    this.RatingLabel.Visibility = Visibility.Visible;
+                }
+                else
+                {
+                    // Hide the PlayerNameLabel
+                    this.PlayerNameLabel.Visibility = Visibility.Hidden;
+
+                    // Hide the RatingLabel
+                    this.RatingLabel.Visibility = Visibility.Hidden;
+
+                    // Make the PlayBlackButton Visible
+                    this.PlayBlackButton.Visibility = Visibility.Visible;
+                }
+            }
+            #endregion
+
+            #region DisplayPlayer(string playerName, int rating)
+            /// <summary>
+            /// This method displays the Player
+            /// </summary>
+            internal void DisplayPlayer(string playerName, int rating)
+            {
+                // if the 'playerName' exists
+                if (TextHelper.Exists(playerName))
+                {
+                    // Hide the Play Black Button
+                    this.PlayBlackButton.Visibility = Visibility.Hidden;
+
+                     // Display the PlayerName
+                    this.PlayerNameLabel.Content = playerName;
+
+                    // Display the Rating
+                    this.RatingLabel.Content = rating;
+
+                    // Make the PlayerNameLabel Visible
+                    this.PlayerNameLabel.Visibility = Visibility.Visible;
+
+                    // Make the RatingLabel Visible
+                    this.RatingLabel.Visibility = Visibility.Visible;
+                }
+                else
+                {
+                    // Hide the PlayerNameLabel
+                    this.PlayerNameLabel.Visibility = Visibility.Hidden;
+
+                    // Hide the RatingLabel
+                    this.RatingLabel.Visibility = Visibility.Hidden;
+
+                    // Make the PlayBlackButton Visible
+                    this.PlayBlackButton.Visibility = Visibility.Visible;
+                }
+            }
+            #endregion
+
+        #endregion
+
+        #region Properties
+
+            #region Callback
+            /// <summary>
+            /// This property returns the 'Callback' for this object.
+            /// </summary>
+            public NotificationServiceCallBack Callback
+            {
+                // This is a plain stored value. Assigning it does not open or close any
+                // connection.
+                get
+                {
+                    // return value
+                    return callback;
+                }
+                set
+                {
+                    // set value
+                    callback = value;
+                }
+            }
+            #endregion
+
+            #region Client
+            /// <summary>
+            /// This property returns the 'Client' for this object.
+            /// </summary>
+            public NotificationServiceClient Client
+            {
+                // This is a plain stored value. It is separate from the ChessManagerServerClient
+                // that the seat request creates for itself.
+                get
+                {
+                    // return value
+                    return client;
+                }
+                set
+                {
+                    // set value
+                    client = value;
+                }
+            }
+           #endregion
+                        
+            #region ClubID
+            /// <summary>
+            /// This property returns the ClubID for the Table
+            /// </summary>
+            public int ClubID
+            {
+                // Sent unchanged as the club in the seat request. It is 0 whenever no parent table
+                // can be found.
+                get
+                {
+                    // initial value
+                    int clubID = 0;
+
+                    // if the table object exists
+                    if (HasTable)
+                    {
+                        // Set the ClubID
+                        clubID = this.Table.ClubID;
+                    }
+
+                    // return value
+                    return clubID;
+                }
+            }
+            #endregion
+
+            #region HasCallback
+            /// <summary>
+            /// This property returns true if this object has a 'Callback'.
+            /// </summary>
+            public bool HasCallback
+            {
+                get
+                {
+                    // initial value
+                    bool hasCallback = (this.Callback != null);
+                    
+                    // return value
+                    return hasCallback;
+                }
+            }
+            #endregion
+            
+            #region HasClient
+            /// <summary>
+            /// This property returns true if this object has a 'Client'.
+            /// </summary>
+            public bool HasClient
+            {
+                get
+                {
+                    // initial value
+                    bool hasClient = (this.Client != null);
+                    
+                    // return value
+                    return hasClient;
+                }
+            }
+            #endregion
+
+            #region HasLoggedInPlayer
+            /// <summary>
+            /// This property returns true if this object has a valid 'LoggedInPlayer'.
+            /// </summary>
+            public bool HasLoggedInPlayer
+            {
+                // True only while the control sits in a ViewTablesWindow that has a player. It is
+                // false before the control is placed in a window.
+                get
+                {
+                    // initial value
+                    bool hasLoggedInPlayer = (this.LoggedInPlayer != null);
+                    
+                    // return value
+                    return hasLoggedInPlayer;
+                }
+            }
+            #endregion
+           
+            #region HasParentTableSummaryControl
+            /// <summary>
+            /// This property returns true if this object has a 'ParentTableSummaryControl'.
+            /// </summary>
+            public bool HasParentTableSummaryControl
+            {
+                get
+                {
+                    // initial value
+                    bool hasParentTableSummaryControl = (this.ParentTableSummaryControl != null);
+                    
+                    // return value
+                    return hasParentTableSummaryControl;
+                }
+            }
+            #endregion
+            
+            #region HasPlayerID
+            /// <summary>
+            /// This property returns true if the 'PlayerID' exists.
+            /// </summary>
+            public bool HasPlayerID
+            {
+                // A zero or negative id counts as no player, which blocks the seat request.
+                get
+                {
+                    // initial value
+                    bool hasPlayerID = (this.PlayerID > 0);
+                    
+                    // return value
+                    return hasPlayerID;
+                }
+            }
+            #endregion
+                  
+            #region HasTable
+            /// <summary>
+            /// This property returns true if this object has a 'Table'.
+            /// </summary>
+            public bool HasTable
+            {
+                get
+                {
+                    // initial value
+                    bool hasTable = (this.Table != null);
+                    
+                    // return value
+                    return hasTable;
+                }
+            }
+            #endregion
+            
+            #region HasTableID
+            /// <summary>
+            /// This property returns true if the 'TableID' exists.
+            /// </summary>
+            public bool HasTableID
+            {
+                // The seat request is sent only when the table's RoomTableID is above zero.
+                get
+                {
+                    // initial value
+                    bool hasTableID = (this.TableID > 0);
+                    
+                    // return value
+                    return hasTableID;
+                }
+            }
+            #endregion
+            
+            #region LoggedInPlayer
+            /// <summary>
+            /// This property returns the 'LoggedInPlayer' for this object.
+            /// </summary>
+            public Player LoggedInPlayer
+            {
+                // Window.GetWindow runs on every read, so PlayerID and HasPlayerID each look up
+                // the window again. It returns null in any window type other than
+                // ViewTablesWindow.
+                get
+                {
+                    // initial value
+                    Player player = null;
+
+                    // Get the parent window which contains this control
+                    ViewTablesWindow viewTablesWindow = Window.GetWindow(this) as ViewTablesWindow;
+
+                    // If the window is not null
+                    if (viewTablesWindow != null)
+                    {
+                        // Set the LoggedInPlayer
+                        player = viewTablesWindow.LoggedInPlayer;
+                    }
+
+                    // return value
+                    return player;
+                }
+            }
+            #endregion
+
+            #region ParentTableSummaryControl
+            /// <summary>
+            /// This property returns the 'ParentTableSummaryControl' for this object.
+            /// </summary>
+            public TableSummaryControl ParentTableSummaryControl
+            {
+                // Recognises only the exact nesting TableSummaryControl, then DockPanel, then this
+                // control. Any other parent makes Table null, so TableID, ClubID and RoomID become
+                // 0 and the Play Black click sends nothing.
+                get
+                {
+                    // initial value
+                    TableSummaryControl parentTableSummaryControl = null;
+
+                    // Make sure the Parent of this control is a DockPanel
+                    DockPanel dockPanel = this.Parent as DockPanel;
+
+                    // if the Parent object exists
+                    if (dockPanel != null)
+                    {
+                        // Set the ParentTableSummaryControl
+                        parentTableSummaryControl = dockPanel.Parent as TableSummaryControl;
+                    }
+                    
+                    // return value
+                    return parentTableSummaryControl;
+                }
+            }
+            #endregion
+            
+            #region PlayerID
+            /// <summary>
+            /// This property returns the PlayerID for the logged in user
+            /// </summary>
+            public int PlayerID
+            {
+                // Returns 0 when there is no logged-in player. HasPlayerID treats 0 as missing.
+                get
+                {
+                    // initial value
+                    int playerID = 0;
+
+                    // If the LoggedInPlayer exists
+                    if (HasLoggedInPlayer)
+                    {
+                        // Set the PlayerID
+                        playerID = this.LoggedInPlayer.PlayerID;
+                    }
+
+                    // return value
+                    return playerID;
+                }
+            }
+            #endregion
+            
+            #region RoomID
+            /// <summary>
+            /// This property returns the RoomID for the Table
+            /// </summary>
+            public int RoomID
+            {
+                // Sent unchanged as the room in the seat request. It is 0 when no parent table is
+                // found.
+                get
+                {
+                    // initial value
+                    int roomID = 0;
+
+                    // if the table object exists
+                    if (HasTable)
+                    {
+                        // Set the RoomID
+                        roomID = this.Table.RoomID;
+                    }
+
+                    // return value
+                    return roomID;
+                }
+            }
+            #endregion
+                        
+            #region Table
+            /// <summary>
+            /// This property returns the 'Table' for this object.
+            /// </summary>
+            public TableView Table
+            {
+                // Read live from the parent on each access. The seat request therefore uses
+                // whatever table the parent holds at click time.
+                get
+                {
+                    // initial value
+                    TableView table = null;
+
+                    // if the ParentTableSummaryControl object exists
+                    if (HasParentTableSummaryControl)
+                    {
+                        // Set the table
+                        table = this.ParentTableSummaryControl.Table;
+                    }
+                    
+                    // return value
+                    return table;
+                }
+            }
+            #endregion
+            
+            #region TableID
+            /// <summary>
+            /// This property returns the TableID for the Table
+            /// </summary>
+            public int TableID
+            {
+                // The table's RoomTableID, not any other id, is the value sent as the table in the
+                // seat request.
+                get
+                {
+                    // initial value
+                    int tableID = 0;
+
+                    // if the table object exists
+                    if (HasTable)
+                    {
+                        // Set the TableID
+                        tableID = this.Table.RoomTableID;
+                    }
+
+                    // return value
+                    return tableID;
+                }
+            }
+            #endregion
+
+        #endregion
+    
+    }
+}

@@ -1,0 +1,95 @@
+using LorriFen.Web.Controls;
+using LorriFen.Web.Extensions;
+using System.Web.UI.WebControls;
+using WebControlsSample;
+
+namespace WebControlsSample.EventHandlers
+{
+    #region class ExpandButtonClickHandler
+    /// <summary>
+    /// This class contains event handlers for the Expand Button Click event.
+    /// </summary>
+    public class ExpandButtonClickHandler
+    {
+
+        #region Methods
+
+            #region Step3ExpandButtonClickHandler(object sender, bool expanded)
+            /// <summary>
+            /// This method is called when an ExpandButton is clicked
+            /// </summary>
+            public void Step3ExpandButtonClickHandler(object sender, bool expanded)
+            {
+                // default
+                double defaultHeight = 16;
+                // closedHeight counts the expanded panels; it is scaled by 1.2 below.
+                double closedHeight = 0;
+                // With 8.8 header padding and a 4 border, each expanded panel adds 12.8 to the
+                // height.
+                double headerPadding = 8.8;
+                double containerPadding = 4;
+                int containerBorder = 4;
+
+                // Create a CollapsableControl
+                CollapsiblePanelControl ExampleContainer = new CollapsiblePanelControl();
+                // These panels are newly created here rather than taken from the page, so they
+                // show only their default Expanded state.
+                CollapsiblePanelControl Container2 = new CollapsiblePanelControl();
+                CollapsiblePanelControl Container3 = new CollapsiblePanelControl();
+                CollapsiblePanelControl Container4 = new CollapsiblePanelControl();
+                CollapsiblePanelControl TipControlContainer = new CollapsiblePanelControl();
+
+                // If this control is expanded, it is a full size control
+                if (ExampleContainer.Expanded)
+                {
+                    // Worked example: with two panels expanded, defaultHeight is 16 + 2*12.8 =
+                    // 41.6 and closedHeight is 2. newClosedHeight is then 4 + 2*1.2 = 6.4, so the
+                    // total is 48 and the string is "48em".
+                    defaultHeight += (headerPadding + containerBorder);
+                    // The 1d literal keeps the count in double arithmetic.
+                    closedHeight += 1d;
+                }
+
+                // If this control is expanded, it is a full size control
+                if (Container2.Expanded)
+                {
+                    // The same per-panel increment as above, for Container2.
+                    defaultHeight += (headerPadding + containerBorder);
+                    closedHeight += 1d;
+                }
+
+                // If this control is expanded, it is a full size control
+                if (Container3.Expanded)
+                {
+                    // The same per-panel increment, for Container3.
+                    defaultHeight += (headerPadding + containerBorder);
+                    closedHeight += 1d;
+                }
+
+                // If this control is expanded, it is a full size control
+                if (Container4.Expanded)
+                {
+                    // The same per-panel increment, for Container4.
+                    defaultHeight += (headerPadding + containerBorder);
+                    closedHeight += 1d;
+                }
+
+                // Calculate the height for the closed Unit
+                double newClosedHeight = containerPadding + (closedHeight * 1.2);
+
+                // add the collapsed height to the default
+                defaultHeight += newClosedHeight;
+
+                // get the default height as a string
+                string height = defaultHeight.ToString() + "em";
+
+                // update the Height of the TipControlContainer
+                TipControlContainer.Height = new Unit(height);
+            }
+            #endregion
+        #endregion
+
+    }
+    #endregion
+
+}
