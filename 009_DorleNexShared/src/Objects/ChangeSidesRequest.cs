@@ -7,7 +7,7 @@ using DorleNex.Shared.Interfaces;
 namespace DorleNex.Shared.Objects
 {
     /// <summary>
-    /// Asks to swap sides at a table. The type is fixed as ChangeSides whichever constructor is
+    /// Asks to swap sides at a table. The type is fixed as ChangeSideRequest whichever constructor is
     /// used.
     /// </summary>
     [Serializable]
@@ -22,12 +22,12 @@ namespace DorleNex.Shared.Objects
             this.Init();
         }
         public ChangeSidesRequest(int requestorPlayerID, int tableID)
-            : base(requestorPlayerID, tableID, RequestTypeEnum.ChangeSides) {
+            : base(requestorPlayerID, tableID, RequestTypeEnum.ChangeSideRequest) {
         }
         #endregion
         #region Public Methods
         public void Init() {
-            this.RequestType = RequestTypeEnum.ChangeSides;
+            this.RequestType = RequestTypeEnum.ChangeSideRequest;
         }
         #endregion
     }

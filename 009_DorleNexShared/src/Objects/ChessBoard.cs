@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using DorleNex.Shared.Core;
-using DorleNex.Shared.Extensions.Objects;
 using DorleNex.Shared.Interfaces;
 using DorleNex.Shared.Objects.Factory;
 using DorleNex.Shared.Util;

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using DorleNex.Shared.Core;
-using DorleNex.Shared.Extensions.Objects;
 using DorleNex.Shared.Interfaces;
 using DorleNex.Shared.Objects;
 using DorleNex.Shared.Util;

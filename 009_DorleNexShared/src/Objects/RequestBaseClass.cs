@@ -1,6 +1,5 @@
 using System;
 
-using DorleNex.Shared.Core;
 using DorleNex.Shared.Delegates;
 using DorleNex.Shared.Interfaces;
 using DorleNex.Shared.Objects;

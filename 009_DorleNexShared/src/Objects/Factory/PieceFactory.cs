@@ -1,4 +1,3 @@
-using DorleNex.Shared.Core;
 using DorleNex.Shared.Interfaces;
 
 using ObjectLibrary;
@@ -28,7 +27,7 @@ namespace DorleNex.Shared.Objects.Factory
                     result = new Pawn(chessPiece, side);
                 break;
                 case ChessPieceEnum.Rook:
-                    result = new Pawn(chessPiece, side);
+                    result = new Rook(chessPiece, side);
                     break;
                 case ChessPieceEnum.Knight:
                     result = new Knight(chessPiece, side);

@@ -1,0 +1,12 @@
+namespace ObjectLibrary.Enumerations
+{
+    public enum ChessPieceEnum
+    {
+        Pawn,
+        Knight,
+        Bishop,
+        Rook,
+        Queen,
+        King
+    }
+}

@@ -1,0 +1,8 @@
+namespace ObjectLibrary.Enumerations
+{
+    public enum ClockTypeEnum
+    {
+        SuddenDeath,
+        TimedMoves
+    }
+}

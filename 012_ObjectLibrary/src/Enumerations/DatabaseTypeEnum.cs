@@ -1,0 +1,9 @@
+namespace ObjectLibrary.Enumerations
+{
+    public enum DatabaseTypeEnum
+    {
+        NotSet,
+        Access,
+        SQLServer
+    }
+}
