@@ -3,10 +3,12 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using DataGateway;
 using DorleNex.ServerApps.Services.ChessManagerService.Managers;
-using DorleNex.ServerApps.Shared.Objects;
-using DorleNex.ServerApps.Shared.Interfaces;
+using DorleNex.Shared.Objects;
+using DorleNex.Shared.Interfaces;
+using DorleNex.Shared.Util;
 using ObjectLibrary.BusinessObjects;
-using DorleNex.ServerApps.Shared.Objects.Factory;
+using ObjectLibrary.Enumerations;
+using DorleNex.Shared.Objects.Factory;
 
 namespace DorleNex.ServerApps.Services.ChessManagerService
 {
@@ -99,6 +101,7 @@ namespace DorleNex.ServerApps.Services.ChessManagerService
                     }
                     match.CurrentPosition = PieceFactory.NewChessBoard();
                     manager = new MatchManager(match);
+                    MatchesInProgress.Add(manager);
                 }
             }
 
@@ -126,6 +129,34 @@ namespace DorleNex.ServerApps.Services.ChessManagerService
                 }
             }
             return matchManager;
+        }
+
+        /// <summary>
+        /// Finds the match in progress at the table, else the stored chess match.
+        /// </summary>
+        /// <param name="chessMatchID">The chess match ID.</param>
+        /// <param name="tableID">The table ID.</param>
+        /// <returns>Returns a ChessMatch object.</returns>
+        public ChessMatch FindChessMatch(int chessMatchID, int tableID)
+        {
+            MatchManager manager = FindMatchManager(tableID);
+
+            if (manager != null)
+            {
+                return manager.Match;
+            }
+
+            return Gateway.FindChessMatch(chessMatchID);
+        }
+
+        /// <summary>
+        /// Finds the player.
+        /// </summary>
+        /// <param name="playerID">The player ID.</param>
+        /// <returns>Returns a Player object.</returns>
+        public Player FindPlayer(int playerID)
+        {
+            return Gateway.FindPlayer(playerID);
         }
 
         /// <summary>
@@ -297,6 +328,19 @@ namespace DorleNex.ServerApps.Services.ChessManagerService
         /// <returns>Returns a player object.</returns>
         public Player NewPlayer(string playerName, string password, string emailAddress)
         {
+            return NewPlayer(playerName, password, emailAddress, false);
+        }
+
+        /// <summary>
+        /// Creates a new player object, a human or an engine, and saves to the database.
+        /// </summary>
+        /// <param name="playerName">Name of the player.</param>
+        /// <param name="password">The password.</param>
+        /// <param name="emailAddress">The email address.</param>
+        /// <param name="createAsEngine">if set to <c>true</c> the player is an engine.</param>
+        /// <returns>Returns a player object.</returns>
+        public Player NewPlayer(string playerName, string password, string emailAddress, bool createAsEngine)
+        {
             Player newPlayer = null;
 
             if (!(string.IsNullOrEmpty(playerName)) && (!(string.IsNullOrEmpty(password))))
@@ -305,6 +349,7 @@ namespace DorleNex.ServerApps.Services.ChessManagerService
                 newPlayer.Name = playerName;
                 newPlayer.Password = password;
                 newPlayer.EmailAddress = emailAddress;
+                newPlayer.HumanPlayer = !createAsEngine;
                 int id = Gateway.InsertPlayer(newPlayer);
             }
 
@@ -376,6 +421,62 @@ namespace DorleNex.ServerApps.Services.ChessManagerService
         }
 
         /// <summary>
+        /// Saves the chess match to the database.
+        /// </summary>
+        /// <param name="chessMatch">The chess match.</param>
+        /// <returns>Returns true if the chess match was saved.</returns>
+        public bool SaveChessMatch(ChessMatch chessMatch)
+        {
+            return Gateway.SaveChessMatch(chessMatch);
+        }
+
+        /// <summary>
+        /// Seats the player at table on the side asked for, or on the other side when that one is taken.
+        /// </summary>
+        /// <param name="playerID">The player ID.</param>
+        /// <param name="tableID">The table ID.</param>
+        /// <param name="side">The side asked for.</param>
+        /// <param name="clubID">The club ID.</param>
+        /// <param name="roomID">The room ID.</param>
+        /// <returns>Returns a ChessMatch object.</returns>
+        public ChessMatch SeatPlayerAtTable(int playerID, int tableID, SideEnum side, int clubID, int roomID)
+        {
+            ChessMatch chessMatch = SeatPlayerAtTable(playerID, tableID, side == SideEnum.White);
+
+            if (chessMatch != null)
+            {
+                chessMatch.ClubID = clubID;
+                chessMatch.RoomID = roomID;
+            }
+
+            return chessMatch;
+        }
+
+        /// <summary>
+        /// Sends the player's name and password to the player's email address.
+        /// </summary>
+        /// <param name="playerName">Name of the player.</param>
+        /// <returns>Returns true if the email was sent.</returns>
+        public bool SendLoginInformation(string playerName)
+        {
+            bool emailSent = false;
+            Player player = Gateway.FindPlayer(playerName);
+
+            if ((player != null) && (player.HasEmailAddress))
+            {
+                string body = "Your login information<br/>Name: " + player.Name + "<br/>Password: " + player.Password;
+                emailSent = EmailHelper.SendEmail(player.EmailAddress, body, "Your login information");
+            }
+
+            if (HasServer)
+            {
+                Server("Login information for " + playerName + (emailSent ? " was sent." : " was not sent."));
+            }
+
+            return emailSent;
+        }
+
+        /// <summary>
         /// Seats the player at table.
         /// </summary>
         /// <param name="playerID">The player ID.</param>
@@ -392,30 +493,33 @@ namespace DorleNex.ServerApps.Services.ChessManagerService
             if ((mManager != null) && (mManager.HasMatch) && (player != null))
             {
                 chessMatch = mManager.Match;
-                if (chessMatch.WhitePlayerID > 0)
+                chessMatch.Table = table;
+                // a seat taken by another player leaves the other side to this one
+                if ((chessMatch.WhitePlayerID > 0) && (chessMatch.WhitePlayerID != playerID))
                 {
                     white = false;
 
-                    if (chessMatch.BlackPlayerID > 0)
+                    if ((chessMatch.BlackPlayerID > 0) && (chessMatch.BlackPlayerID != playerID))
                     {
                         throw new Exception("Seat is not empty.");
                     }
+                }
+                else
+                    if ((chessMatch.BlackPlayerID > 0) && (chessMatch.BlackPlayerID != playerID))
+                    {
+                        white = true;
+                    }
 
+                if (white)
+                {
                     chessMatch.WhitePlayerID = playerID;
                     chessMatch.WhitePlayer = player;
                 }
                 else
-                    if (chessMatch.BlackPlayerID > 0)
-                    {
-                        white = true;
-                        if (chessMatch.WhitePlayerID > 0)
-                        {
-                            throw new Exception("Seat is not empty.");
-                        }
-
-                        chessMatch.BlackPlayerID = playerID;
-                        chessMatch.BlackPlayer = player;
-                    }
+                {
+                    chessMatch.BlackPlayerID = playerID;
+                    chessMatch.BlackPlayer = player;
+                }
             }
 
             return chessMatch;
@@ -451,11 +555,8 @@ namespace DorleNex.ServerApps.Services.ChessManagerService
                     int tControlID = rTable.TimeControlID;
                     chessMatch.TimeControl = Gateway.FindTimeControl(tControlID);
                     chessMatch.TableID = tableID;
-                    MatchManager mManager = FindOrCreateMatchManager(chessMatch);
-                    if ((HasMatchesInProgress) && (mManager != null))
-                    {
-                        MatchesInProgress.Add(mManager);
-                    }
+                    // a new match manager is kept in MatchesInProgress by FindOrCreateMatchManager
+                    FindOrCreateMatchManager(chessMatch);
                 }
             }
 
@@ -492,11 +593,8 @@ namespace DorleNex.ServerApps.Services.ChessManagerService
                     int tControlID = rTable.TimeControlID;
                     chessMatch.TimeControl = Gateway.FindTimeControl(tControlID);
                     chessMatch.TableID = tableID;
-                    MatchManager mManager = FindOrCreateMatchManager(chessMatch);
-                    if ((HasMatchesInProgress) && (mManager != null))
-                    {
-                        MatchesInProgress.Add(mManager);
-                    }
+                    // a new match manager is kept in MatchesInProgress by FindOrCreateMatchManager
+                    FindOrCreateMatchManager(chessMatch);
                 }
             }
 

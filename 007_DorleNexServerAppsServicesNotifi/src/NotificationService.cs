@@ -4,9 +4,10 @@ using System.Linq;
 using System.ServiceModel;
 
 using ObjectLibrary.BusinessObjects;
-using DorleNex.ServerApps.Shared.Objects;
-using DorleNex.ServerApps.Shared.Interfaces;
-using DorleNex.ServerApps.Shared.Delegates;
+using ObjectLibrary.Enumerations;
+using DorleNex.Shared.Objects;
+using DorleNex.Shared.Interfaces;
+using DorleNex.Shared.Delegates;
 
 using DataGateway;
 
@@ -120,6 +121,37 @@ namespace DorleNex.ServerApps.Services.NotificationService
             return registeredClients;
         }
 
+        /// <summary>
+        /// A client that cannot be reached does not stop the delivery to the others
+        /// </summary>
+        private void Deliver(INotificationServiceCallBack callBack, WebMessage message)
+        {
+            try
+            {
+                if (callBack != null)
+                {
+                    callBack.ReceiveWebMessage(message);
+                }
+            }
+            catch (Exception ex)
+            {
+                if (HasServer)
+                {
+                    Server("A message could not be delivered: " + ex.Message);
+                }
+            }
+        }
+
+        private WebMessage NewChatMessage(int senderPlayerID, string message, int tableID)
+        {
+            WebMessage webMessage = new WebMessage();
+            webMessage.MessageType = MessageTypeEnum.ChatMessage;
+            webMessage.Message = message;
+            webMessage.SenderPlayerID = senderPlayerID;
+            webMessage.TableID = tableID;
+            return webMessage;
+        }
+
         #endregion
 
 
@@ -164,17 +196,35 @@ namespace DorleNex.ServerApps.Services.NotificationService
         /// <param name="tableID">Only send to clients with this tableID</param>
         public void SendMessageToTable(int senderPlayerID, string message, int tableID)
         {
-            List<RegisteredClient> registeredClients = FindRegisteredClientsForTable(tableID);
+            SendWebMessage(NewChatMessage(senderPlayerID, message, tableID));
+        }
 
-            if (senderPlayerID > 0 && tableID > 0 && DataGateway.ListHelper.HasOneOrMoreItems(registeredClients))
+        /// <summary>
+        /// Sends the message to its target player at the message's table, or, without a target, to
+        /// all clients at that table, excluding the sender
+        /// </summary>
+        public void SendWebMessage(WebMessage message)
+        {
+            if (message == null)
             {
-                foreach (RegisteredClient rc in registeredClients)
+                return;
+            }
+
+            if (message.TargetPlayerID > 0)
+            {
+                Deliver(FindCallBack(message.TargetPlayerID, message.TableID), message);
+            }
+            else
+            {
+                List<RegisteredClient> registeredClients = FindRegisteredClientsForTable(message.TableID);
+
+                if (message.SenderPlayerID > 0 && DataGateway.ListHelper.HasOneOrMoreItems(registeredClients))
                 {
-                    if (rc.PlayerID != senderPlayerID)
+                    foreach (RegisteredClient rc in registeredClients)
                     {
-                        if (rc.CallBack != null)
+                        if (rc.PlayerID != message.SenderPlayerID)
                         {
-                           rc.CallBack.ReceiveMessage(message);
+                            Deliver(rc.CallBack, message);
                         }
                     }
                 }
@@ -188,11 +238,10 @@ namespace DorleNex.ServerApps.Services.NotificationService
 
         public void SendPrivateMessage(Player sender, string message, int targetPlayerID, int targetTableID)
         {
-            INotificationServiceCallBack callBack = FindCallBack(targetPlayerID, targetTableID);
-            if (callBack != null)
-            {
-                callBack.ReceiveMessage(message);
-            }
+            WebMessage webMessage = NewChatMessage(sender == null ? 0 : sender.PlayerID, message, targetTableID);
+            webMessage.Sender = sender;
+            webMessage.TargetPlayerID = targetPlayerID;
+            SendWebMessage(webMessage);
         }
 
         public void SendStartGame(Player player, TableView table)
@@ -229,12 +278,37 @@ namespace DorleNex.ServerApps.Services.NotificationService
                         Server(player.Name + " has subscribed.");
                     }
                 }
+                else
+                {
+                    // a client that subscribes again is reached through its new channel
+                    registeredClient.CallBack = callBack;
+                }
             }
             catch (Exception ex)
             {
                 string s = ex.ToString();
                 // do nothing
             }
+        }
+
+        /// <summary>
+        /// Subscribe to Service, keeping the side played and the token given
+        /// </summary>
+        public void Subscribe(int playerID, int tableID, SideEnum side, Guid securityToken)
+        {
+            Subscribe(playerID, tableID);
+
+            RegisteredClient registeredClient = FindRegisteredClient(playerID, tableID);
+            if (registeredClient != null)
+            {
+                registeredClient.Side = side;
+                registeredClient.SecurityToken = securityToken;
+            }
+        }
+
+        public void Unsubscribe(int playerID, int tableID, Guid securityToken)
+        {
+            Unsubscribe(playerID, tableID);
         }
 
         public void Unsubscribe(int playerID, int tableID)

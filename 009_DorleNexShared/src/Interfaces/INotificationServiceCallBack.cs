@@ -11,9 +11,9 @@ namespace DorleNex.Shared.Interfaces
     public interface INotificationServiceCallBack
     {
         /// <summary>
-        /// Not one-way, so the service waits for each client to return.
+        /// One-way, so the service does not wait for the client to return.
         /// </summary>
-        [OperationContract]
+        [OperationContract(IsOneWay = true)]
         void ReceiveWebMessage(WebMessage message);
     }
 }

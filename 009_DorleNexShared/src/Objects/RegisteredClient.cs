@@ -21,6 +21,11 @@ namespace DorleNex.Shared.Objects
         #endregion
         #region Constructors
         /// <summary>
+        /// The values are set afterwards through the properties.
+        /// </summary>
+        public RegisteredClient() {
+        }
+        /// <summary>
         /// All values are stored exactly as given; a null callback or any token value is accepted.
         /// </summary>
         public RegisteredClient(INotificationServiceCallBack callBack, int playerID, int tableID, SideEnum side, Guid securityToken) {

@@ -55,9 +55,12 @@ namespace ObjectLibrary.BusinessObjects
 
         #region Constructors
 
+        /// <summary>
+        /// Each new match gets its own GameID, by which the server tells matches in progress apart.
+        /// </summary>
         public ChessMatch()
         {
-
+            gameID = Guid.NewGuid();
         }
         #endregion
 
