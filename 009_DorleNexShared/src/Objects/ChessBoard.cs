@@ -130,6 +130,17 @@ namespace DorleNex.Shared.Objects
             return result;
         }
         /// <summary>
+        /// Gives null off the board, so the move builders stop at its edge. Uses the order that
+        /// CreateBoardSquares builds: index = (row-1)*8 + (column-1).
+        /// </summary>
+        internal BoardSquare FindBoardSquare(int row, int column) {
+            BoardSquare result = null;
+            if ((this.HasBoardSquares) && (row >= 1) && (row <= 8) && (column >= 1) && (column <= 8)) {
+                result = this.BoardSquares[((row - 1) * 8) + (column - 1)];
+            }
+            return result;
+        }
+        /// <summary>
         /// The squares must exist before the kingdoms are built, since their constructors look
         /// squares up by ID. White is placed before black.
         /// </summary>

@@ -2,6 +2,8 @@ namespace DorleNex.Shared.Util {
     using System.Collections.Generic;
 
     using Shared;
+    using Shared.Interfaces;
+    using Shared.Objects;
 
     using ObjectLibrary.BusinessObjects;
     using ObjectLibrary.Enumerations;
@@ -31,6 +33,18 @@ namespace DorleNex.Shared.Util {
             if (this.HasMoves) {
                 Moves.Add(move);
             }
+        }
+
+        /// <summary>
+        /// Adds the move of a piece from the square it stands on to the given square.
+        /// </summary>
+        public void Add(IChessPiece piece, BoardSquare boardSquare) {
+            Move move = new Move();
+            move.Piece = piece.Piece;
+            move.Side = piece.Side;
+            move.StartPieceLocation = piece.BoardSquareID;
+            move.EndPieceLocation = boardSquare.ID;
+            Add(move);
         }
 
         /// <summary>

@@ -47,10 +47,12 @@ namespace DorleNex.Shared.Objects.Factory
         /// <summary>
         /// The standard opening: white's back rank on row 1 with pawns on 2, black's back rank on 8
         /// with pawns on 7, queens on D and kings on E. The names must match the IDs ChessBoard
-        /// builds, a letter then a number; the lookup also accepts lower-case letters.
+        /// builds, a letter then a number; the lookup also accepts lower-case letters. White moves
+        /// first.
         /// </summary>
         public static Position NewChessBoard() {
             Position result = new Position();
+            result.SideToMove = SideEnum.White;
 
             result.WhiteQueensRook = "A1";
             result.WhiteQueensKnight = "B1";
