@@ -406,16 +406,31 @@ namespace DorleNex.ServerApps.Services.ChessManagerService
         }
 
         /// <summary>
-        /// Called when a piece is moved.
+        /// Called when a piece is moved. A legal move gives the position after it, which becomes the
+        /// current position of the table's match; any other move gives null.
         /// </summary>
         /// <param name="chessMatch">The chess match.</param>
         /// <param name="player">The player.</param>
-        /// <param name="startPosition">The start position in the array.</param>
+        /// <param name="startPosition">The position before the move.</param>
         /// <param name="move">The move.</param>
         /// <returns>Returns the Position.</returns>
         public Position PieceMoved(ChessMatch chessMatch, Player player, Position startPosition, Move move)
         {
             Position foundPecePosition = null;
+
+            if (startPosition != null)
+            {
+                foundPecePosition = new MoveManager(startPosition).ApplyMove(move);
+            }
+
+            if ((foundPecePosition != null) && (chessMatch != null))
+            {
+                MatchManager manager = FindMatchManager(chessMatch.TableID);
+                if (manager != null)
+                {
+                    manager.Match.CurrentPosition = foundPecePosition;
+                }
+            }
 
             return foundPecePosition;
         }
