@@ -7,7 +7,6 @@ using DataAccessComponent.StoredProcedureManager.FetchProcedures;
 using DataAccessComponent.StoredProcedureManager.InsertProcedures;
 using DataAccessComponent.StoredProcedureManager.UpdateProcedures;
 using ObjectLibrary.BusinessObjects;
-using Microsoft.ApplicationBlocks.Data;
 
 namespace DataAccessComponent.DataManager 
 {

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using Microsoft.ApplicationBlocks.Data;
 
 using DataAccessComponent;
 using DataAccessComponent.DataManager.Readers;

@@ -1,5 +1,4 @@
 using System.Data;
-using Microsoft.ApplicationBlocks.Data;
 
 using ObjectLibrary;
 using ObjectLibrary.BusinessObjects;

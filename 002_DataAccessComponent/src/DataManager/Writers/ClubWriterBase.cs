@@ -1,4 +1,3 @@
-using Microsoft.ApplicationBlocks.Data;
 using System.Data.SqlClient;
 
 namespace DataAccessComponent.DataManager.Writers

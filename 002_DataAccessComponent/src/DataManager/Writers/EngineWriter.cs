@@ -1,6 +1,5 @@
 using System.Data.SqlClient;
 
-using Microsoft.ApplicationBlocks.Data;
 
 using DataAccessComponent.StoredProcedureManager.FetchProcedures;
 using DataAccessComponent.StoredProcedureManager.InsertProcedures;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 
-using Microsoft.ApplicationBlocks.Data;
 
 using DataAccessComponent.StoredProcedureManager;
 using DataAccessComponent.StoredProcedureManager.FetchProcedures;

@@ -8,7 +8,6 @@ namespace DataAccessComponent.DataManager.Writers
     using DataAccessComponent.StoredProcedureManager.FetchProcedures;
     using DataAccessComponent.StoredProcedureManager.InsertProcedures;
     using DataAccessComponent.StoredProcedureManager.UpdateProcedures;
-    using DataAccessComponent.StoredProcedureManager.FetchManyToManyProcedures;
     using ObjectLibrary.BusinessObjects;
 
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using Microsoft.ApplicationBlocks.Data;
 using System.Data;
 using System.Data.SqlClient;
 using ObjectLibrary.BusinessObjects;

@@ -1,4 +1,3 @@
-using Microsoft.ApplicationBlocks.Data;
 using ObjectLibrary.BusinessObjects;
 using DataAccessComponent.StoredProcedureManager.FetchProcedures;
 

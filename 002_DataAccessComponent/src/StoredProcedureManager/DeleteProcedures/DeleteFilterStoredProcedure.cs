@@ -1,6 +1,4 @@
-using Microsoft.ApplicationBlocks.Data;
 using ObjectLibrary;
-using DataAccessComponent.StoredProcedureManager.DataTableConverters;
 
 namespace DataAccessComponent.StoredProcedureManager.DeleteProcedures
 {

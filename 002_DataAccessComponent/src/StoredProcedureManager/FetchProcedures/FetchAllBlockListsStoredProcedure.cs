@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using Microsoft.ApplicationBlocks.Data;
 
 namespace DataAccessComponent.StoredProcedureManager.FetchProcedures
 {

@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using Microsoft.ApplicationBlocks.Data;
 using ObjectLibrary;
 
 namespace DataAccessComponent.StoredProcedureManager.FetchProcedures

@@ -1,4 +1,3 @@
-using Microsoft.ApplicationBlocks.Data;
 
 namespace DataAccessComponent.StoredProcedureManager.InsertProcedures
 {

@@ -1,4 +1,3 @@
-using Microsoft.ApplicationBlocks.Data;
 using ObjectLibrary;
 
 namespace DataAccessComponent.StoredProcedureManager.UpdateProcedures
