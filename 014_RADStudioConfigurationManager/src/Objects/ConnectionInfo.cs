@@ -61,29 +61,29 @@ namespace RADStudioConfigurationManager.Objects {
 
         /// <summary>
         /// Encrypts the plaintext fields into their Encrypted counterparts. It returns false and
-        /// changes nothing when the plaintext is incomplete. The returned value comes from checking
-        /// the plaintext again, not the encrypted results.
+        /// changes nothing when the plaintext is incomplete. The returned value checks the encrypted
+        /// results, so it is false when an encryption gave null.
         /// </summary>
         public bool EncryptConnectionInfo() {
             bool result = false;
             if (ValidateConnectionInfo(false))
             {
-                DatabaseNameEncrypted = ApplicationLogicComponent.Security.CryptographyManager.EncryptString(DatabaseName
+                DatabaseNameEncrypted = DorleNex.Shared.Util.CryptographyManager.EncryptString(DatabaseName
                                                                                                , EncryptionKey);
-                DatabaseServerEncrypted = ApplicationLogicComponent.Security.CryptographyManager.EncryptString(DatabaseServer
+                DatabaseServerEncrypted = DorleNex.Shared.Util.CryptographyManager.EncryptString(DatabaseServer
                                                                                                 , EncryptionKey);
                 // Under integrated security the user name and password are not encrypted, and
                 // their Encrypted fields keep whatever they held before. ToString never writes
                 // them in that case.
                 if (!IntegratedSecurity)
                 {
-                    DatabaseUseNameEncrypted = ApplicationLogicComponent.Security.CryptographyManager.EncryptString(DatabaseUseName
+                    DatabaseUseNameEncrypted = DorleNex.Shared.Util.CryptographyManager.EncryptString(DatabaseUseName
                                                                                                         , EncryptionKey);
-                    DatabasePasswordEncrypted = ApplicationLogicComponent.Security.CryptographyManager.EncryptString(DatabasePassword
+                    DatabasePasswordEncrypted = DorleNex.Shared.Util.CryptographyManager.EncryptString(DatabasePassword
                                                                                                      , EncryptionKey);
                 }
 
-                result = ValidateConnectionInfo(false);
+                result = ValidateConnectionInfo(true);
             }
             return result;
         }
@@ -97,15 +97,15 @@ namespace RADStudioConfigurationManager.Objects {
             bool result = false;
             if (ValidateConnectionInfo(true))
             {
-                DatabaseName = ApplicationLogicComponent.Security.CryptographyManager.DecryptString(DatabaseNameEncrypted
+                DatabaseName = DorleNex.Shared.Util.CryptographyManager.DecryptString(DatabaseNameEncrypted
                                                                                , EncryptionKey);
-                DatabaseServer = ApplicationLogicComponent.Security.CryptographyManager.DecryptString(DatabaseServerEncrypted
+                DatabaseServer = DorleNex.Shared.Util.CryptographyManager.DecryptString(DatabaseServerEncrypted
                                                                                 , EncryptionKey);
                 if (!IntegratedSecurity)
                 {
-                    DatabaseUseName = ApplicationLogicComponent.Security.CryptographyManager.DecryptString(DatabaseUseNameEncrypted
+                    DatabaseUseName = DorleNex.Shared.Util.CryptographyManager.DecryptString(DatabaseUseNameEncrypted
                                                                                         , EncryptionKey);
-                    DatabasePassword = ApplicationLogicComponent.Security.CryptographyManager.DecryptString(DatabasePasswordEncrypted
+                    DatabasePassword = DorleNex.Shared.Util.CryptographyManager.DecryptString(DatabasePasswordEncrypted
                                                                                      , EncryptionKey);
                 }
 
@@ -192,7 +192,7 @@ namespace RADStudioConfigurationManager.Objects {
                 connectionString.Append(doubleQuote);
                 // The flag is encrypted without passing EncryptionKey, unlike every other value
                 // written here, so it does not depend on the key held by this object.
-                connectionString.Append(ApplicationLogicComponent.Security.CryptographyManager.EncryptString("True"));
+                connectionString.Append(DorleNex.Shared.Util.CryptographyManager.EncryptString("True"));
                 connectionString.Append(doubleQuote);
                 connectionString.Append(" />");
                 connectionString.Append(Environment.NewLine);
@@ -211,7 +211,7 @@ namespace RADStudioConfigurationManager.Objects {
                 connectionString.Append(space);
                 connectionString.Append("value=");
                 connectionString.Append(doubleQuote);
-                connectionString.Append(ApplicationLogicComponent.Security.CryptographyManager.EncryptString("False"));
+                connectionString.Append(DorleNex.Shared.Util.CryptographyManager.EncryptString("False"));
                 connectionString.Append(doubleQuote);
                 connectionString.Append(" />");
                 connectionString.Append(Environment.NewLine);
