@@ -610,7 +610,7 @@ CREATE OR REPLACE PROCEDURE TableView_FetchAllOpenTablesForRoom(IN RoomID INT)
 
 DELIMITER ;
 
--- Seed rows: the time controls, a public lobby with a club, a room and its tables.
+-- Seed rows: the time controls, a public lobby with a club, a room and its tables, an engine.
 INSERT IGNORE INTO TimeControl (TimeControlID, ClockType, Increment, Minute, Moves, TimeControls) VALUES
   (1, 0, 0, 5, 0, '5 minutes'),
   (2, 0, 0, 15, 0, '15 minutes'),
@@ -627,3 +627,5 @@ INSERT IGNORE INTO RoomTable (RoomTableID, Active, EnginesAllowed, HumansAllowed
   (2, 1, 1, 1, 0, 3000, 0, 'Table 2', 2, 1, 1, 2, 0),
   (3, 1, 1, 1, 1, 3000, 0, 'Table 3', 3, 1, 1, 3, 0),
   (4, 1, 1, 1, 1, 3000, 0, 'Table 4', 4, 1, 1, 4, 0);
+INSERT IGNORE INTO Engine (EngineID, AllowMultipleGames, AvailableToPlay, Description, GamesInProgress, MaxGames, Name, Password, Rating, Stable) VALUES
+  (1, 1, 1, 'An engine a player can register', 0, 4, 'DorleNex Engine', '', 1500, 1);

@@ -43,7 +43,21 @@ namespace DataGateway
 			return _player;
 		}
 
-		public static Player FindPlayer(string playerName, string password)
+		public static ChessMatch FindChessMatch(int chessMatchID)
+		{
+			ChessMatch _chessMatch = null;
+			ChessMatch _key = new ChessMatch();
+
+			_key.UpdateIdentity(chessMatchID);
+
+			ApplicationController appController = new ApplicationController();
+
+			_chessMatch = appController.ControllerManager.ChessMatchController.Find(_key);
+
+			return _chessMatch;
+		}
+
+		public static Player FindPlayer(string playerName)
 		{
 			Player _player = new Player();
 			_player.Name = playerName;
@@ -51,6 +65,13 @@ namespace DataGateway
 			ApplicationController appController = new ApplicationController();
 
 			_player = appController.ControllerManager.PlayerController.Find(_player);
+
+			return _player;
+		}
+
+		public static Player FindPlayer(string playerName, string password)
+		{
+			Player _player = FindPlayer(playerName);
 			if (_player != null)
 			{
 				if (_player.Password != password)
@@ -225,6 +246,19 @@ namespace DataGateway
 			}
 
 			return playerID;
+		}
+
+		public static bool SaveChessMatch(ChessMatch chessMatch)
+		{
+			bool isSaved = false;
+
+			if (chessMatch != null)
+			{
+				ApplicationController appController = new ApplicationController();
+				isSaved = appController.ControllerManager.ChessMatchController.Save(ref chessMatch);
+			}
+
+			return isSaved;
 		}
 
 		public static bool SaveRoomTable(RoomTable roomTable)

@@ -373,6 +373,7 @@ namespace DorleNex.ServerApps.Services.ChessManagerService
                     {
                         ChessMatch match = new ChessMatch();
                         match.TableID = newTable.RoomTableID;
+                        match.CurrentPosition = PieceFactory.NewChessBoard();
                         MatchManager manager = new MatchManager(match);
                         MatchesInProgress.Add(manager);
                     }
@@ -420,7 +421,7 @@ namespace DorleNex.ServerApps.Services.ChessManagerService
 
             if (startPosition != null)
             {
-                foundPecePosition = new MoveManager(startPosition).ApplyMove(move);
+                foundPecePosition = new DorleNex.Shared.Util.MoveManager(startPosition).ApplyMove(move);
             }
 
             if ((foundPecePosition != null) && (chessMatch != null))

@@ -144,7 +144,6 @@ namespace DorleNex.Server.Tests
             Assert.Contains(service.GetRegisteredEngines(), registered => registered.EngineID == 1);
             Assert.Null(service.RegisterEngine(NewPlayer()));
         }
-    }
 
         [Fact]
         public void ALegalMoveGivesTheNextPositionOfTheMatchAndAnIllegalOneIsRefused()

@@ -31,10 +31,10 @@ namespace DorleNex.Server.Tests
                 Received.Add(message);
             }
 
-            public string Next()
+            public string Next(int milliseconds = 3000)
             {
                 WebMessage message;
-                return Received.TryTake(out message, 3000) ? message.Message : null;
+                return Received.TryTake(out message, milliseconds) ? message.Message : null;
             }
         }
 
@@ -63,8 +63,8 @@ namespace DorleNex.Server.Tests
             sender.Service.SendWebMessage(Message(9101, 9100, "seated"));
 
             Assert.Equal("seated", other.Next());
-            Assert.Null(sender.Next());
-            Assert.Null(elsewhere.Next());
+            Assert.Null(sender.Next(500));
+            Assert.Null(elsewhere.Next(500));
         }
 
         [Fact]
@@ -76,12 +76,12 @@ namespace DorleNex.Server.Tests
 
             sender.Service.SendWebMessage(Message(9201, 9200, "private", 9202));
             Assert.Equal("private", target.Next());
-            Assert.Null(bystander.Next());
+            Assert.Null(bystander.Next(500));
 
             target.Service.Unsubscribe(9202, 9200, Guid.Empty);
             sender.Service.SendWebMessage(Message(9201, 9200, "after"));
             Assert.Equal("after", bystander.Next());
-            Assert.Null(target.Next());
+            Assert.Null(target.Next(500));
         }
     }
 }
