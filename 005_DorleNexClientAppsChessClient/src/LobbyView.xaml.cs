@@ -4,6 +4,7 @@ using System.Configuration;
 using DorleNex.ClientApps.ChessClient.ChessManagerService;
 using DorleNex.ClientApps.ChessClient.Objects;
 using ObjectLibrary.BusinessObjects;
+using ObjectLibrary.Enumerations;
 
 namespace DorleNex.ClientApps.ChessClient
 {
@@ -128,7 +129,7 @@ namespace DorleNex.ClientApps.ChessClient
 						var side = tableInvitation.SideToPlay;
 						switch (side)
 						{
-							case Enumerations.SideEnum.White:
+							case SideEnum.White:
 								sitWhite = true;
 								table.WhitePlayerID = LoggedInPlayer.PlayerID;
 								table.WhitePlayerName = LoggedInPlayer.Name;
@@ -138,7 +139,7 @@ namespace DorleNex.ClientApps.ChessClient
 								table.WhiteOnTop = false;
 								table.WhiteRating = LoggedInPlayer.Rating;
 								break;
-							case Enumerations.SideEnum.Black:
+							case SideEnum.Black:
 								sitWhite = false;
 								table.BlackPlayerID = LoggedInPlayer.PlayerID;
 								table.BlackPlayerName = LoggedInPlayer.Name;
@@ -150,7 +151,7 @@ namespace DorleNex.ClientApps.ChessClient
 						// The server registers the seat before the board opens; if this call
 						// throws, no board is shown.
 						var channel = new ChessManagerServerClient();
-						channel.SeatPlayerAtTable(LoggedInPlayer.PlayerID, roomTableID, sitWhite);
+						channel.SeatPlayerAtTable(new SeatPlayerAtTableRequest(LoggedInPlayer.PlayerID, roomTableID, sitWhite ? SideEnum.White : SideEnum.Black, table.ClubID, table.RoomID));
 						channel.Close();
 
 						var window = new MainBoard(LoggedInPlayer);
@@ -213,7 +214,7 @@ namespace DorleNex.ClientApps.ChessClient
 			string password = ConfigurationManager.AppSettings["Password"];
 
 			var channel = new ChessManagerServerClient();
-			LoggedInPlayer = channel.Login(userName, password);
+			LoggedInPlayer = channel.Login(new LoginRequest(userName, password)).LoginResult;
 			if (HasLoggedInPlayer)
 			{
 				this.Title = "Welcome to DorleNex " + LoggedInPlayer.Name;
@@ -315,7 +316,7 @@ namespace DorleNex.ClientApps.ChessClient
 						// button fits with its margin.
 						tableWhite.Height = 36;
 						var sitatTableWhite = new System.Windows.Controls.Button();
-						sitatTableWhite.Tag = new TableInvitation(tableView, Enumerations.SideEnum.White);
+						sitatTableWhite.Tag = new TableInvitation(tableView, SideEnum.White);
 						sitatTableWhite.Click += new System.Windows.RoutedEventHandler(SitAtTableButton_Click);
 						sitatTableWhite.Content = "Sit White";
 						sitatTableWhite.Width = 80;
@@ -338,7 +339,7 @@ namespace DorleNex.ClientApps.ChessClient
 					else
 					{
 						var sitatTable = new System.Windows.Controls.Button();
-						sitatTable.Tag = new TableInvitation(tableView, Enumerations.SideEnum.Black);
+						sitatTable.Tag = new TableInvitation(tableView, SideEnum.Black);
 						sitatTable.Click += new System.Windows.RoutedEventHandler(SitAtTableButton_Click);
 						tableBlack.Height = 36;
 						sitatTable.Content = "Sit Black";
@@ -415,7 +416,7 @@ namespace DorleNex.ClientApps.ChessClient
 			{
 				foreach (var item in OpenTables)
 				{
-					if (item.TableName == openTableName)
+					if (item.TableName + " ( " + item.TimeControls + " )" == openTableName)
 					{
 						openTable = item;
 						break;
@@ -428,7 +429,7 @@ namespace DorleNex.ClientApps.ChessClient
 		private void GetClubs(int lobbyID)
 		{
 			var channel = new ChessManagerServerClient();
-			Clubs = channel.GetClubs(lobbyID);
+			Clubs = channel.GetClubs(new GetClubsRequest(lobbyID)).GetClubsResult;
 			DisplayClubs();
 			channel.Close();
 		}
@@ -439,7 +440,7 @@ namespace DorleNex.ClientApps.ChessClient
 			if (clubID > 0)
 			{
 				var channel = new ChessManagerServerClient();
-				Rooms = channel.GetRooms(clubID);
+				Rooms = channel.GetRooms(new GetRoomsRequest(clubID)).GetRoomsResult;
 				DisplayRooms();
 				channel.Close();
 			}
@@ -450,7 +451,7 @@ namespace DorleNex.ClientApps.ChessClient
 			if (roomID > 0)
 			{
 				var channel = new ChessManagerServerClient();
-				OpenTables = channel.GetTables(roomID, false);
+				OpenTables = channel.GetTables(new GetTablesRequest(roomID, false)).GetTablesResult;
 				DisplayTables();
 				channel.Close();
 			}
@@ -462,7 +463,7 @@ namespace DorleNex.ClientApps.ChessClient
 			if (HasLoggedInPlayer)
 			{
 				var channel = new ChessManagerServerClient();
-				Lobbies = channel.GetLobbies();
+				Lobbies = channel.GetLobbies(new GetLobbiesRequest()).GetLobbiesResult;
 				DisplayLobbies();
 				channel.Close();
 			}

@@ -16,6 +16,7 @@ using DorleNex.Shared.Objects;
 using DorleNex.Shared.Util;
 using ObjectLibrary.BusinessObjects;
 using ObjectLibrary.Enumerations;
+using PieceBaseClass = DorleNex.ClientApps.ChessClient.Objects.PieceBaseClass;
 
 namespace DorleNex.ClientApps.ChessClient
 {
@@ -80,6 +81,17 @@ namespace DorleNex.ClientApps.ChessClient
             
             // Create the pieces
             DrawPieces();
+        }
+
+
+        /// <summary>
+        /// Creates a new instance of a MainBoard object for a player who has no match yet.
+        /// </summary>
+        /// <param name="player">An instance of a Player object.</param>
+        public MainBoard(Player player) : this()
+        {
+            // Set the player
+            this.CurrentPlayer = player;
         }
 
 
@@ -523,12 +535,12 @@ namespace DorleNex.ClientApps.ChessClient
                         break;
                         #endregion
 
-                        #region case MessageType = MessageTypeEnum.Seat
+                        #region case MessageType = MessageTypeEnum.PlayerSeatedNotification
                         // The sender's side decides which header is filled, and the sender is
                         // stored into ChessMatch. If that side equals the local side while playing
                         // black, DisplayPlayer also flips the board. Message types not listed fall
                         // out of the switch unhandled.
-                        case MessageTypeEnum.Seat:
+                        case MessageTypeEnum.PlayerSeatedNotification:
 
                             // if the Sender is valid
                             if (message.Sender != null)
@@ -1397,7 +1409,7 @@ namespace DorleNex.ClientApps.ChessClient
             for (int x = 0; x < 8; x += 7)
             {
                 // Add the white and black pieces by default
-                AddPiece(ChessPieceEnum.Castle, white, x, 0);
+                AddPiece(ChessPieceEnum.Rook, white, x, 0);
             }// end for x
 
             // Add the Knights
@@ -1414,7 +1426,7 @@ namespace DorleNex.ClientApps.ChessClient
             }// end for x
             
             // Add the King and Queen
-            if (WhiteAtTop)
+            if (!WhiteAtTop)
             {
                 // The castle, knight and bishop loops step by 7, 5 and 3, giving columns 0 and 7,
                 // 1 and 6, and 2 and 5. That leaves 3 and 4 for queen and king. Both halves branch
@@ -1443,7 +1455,7 @@ namespace DorleNex.ClientApps.ChessClient
             for (int x = 0; x < 8; x += 7)
             {
                 // Add the white and black pieces by default
-                AddPiece(ChessPieceEnum.Castle, white, x, 7);
+                AddPiece(ChessPieceEnum.Rook, white, x, 7);
             }// end for x
 
             // Add the Knights
@@ -1460,7 +1472,7 @@ namespace DorleNex.ClientApps.ChessClient
             }// end for x
             
             // Add the King and Queen
-            if (WhiteAtTop)
+            if (!WhiteAtTop)
             {
                 // The second half mirrors the first on rows 6 and 7 with the colour flipped.
                 // DrawPieces clears every piece first, so each call, including each flip, rebuilds
@@ -1794,6 +1806,9 @@ namespace DorleNex.ClientApps.ChessClient
                 // Set the window startup location
                 WindowStartupLocation = System.Windows.WindowStartupLocation.CenterScreen;
 
+                // Create the board
+                CreateBoard();
+
                 // if we have the information to load the game
                 if ((this.HasCurrentPlayer) && (this.HasCurrentTable) && (this.HasChessMatch))
                 {
@@ -1815,15 +1830,12 @@ namespace DorleNex.ClientApps.ChessClient
                     // Encapsulate
                     playerID = CurrentPlayer.PlayerID;
                     // RoomTableID identifies the table for the callback, the subscription and the
-                    // seat message alike. The squares, the timer and the subscription exist only
-                    // inside this branch.
+                    // seat message alike. The timer and the subscription exist only inside this
+                    // branch.
                     roomTableID = CurrentTable.RoomTableID;
 
                     // Show the window normal
                     this.WindowState = WindowState.Normal;
-
-                    // Create the board
-                    CreateBoard();
 
                     // Create the Callback
                     Callback = new NotificationServiceCallBack(playerID, roomTableID);
@@ -1854,7 +1866,7 @@ namespace DorleNex.ClientApps.ChessClient
                     message.SenderPlayerID = CurrentPlayer.PlayerID;
                     message.TableID = roomTableID;
                     message.SenderSide = this.PlayingSide;
-                    message.MessageType = MessageTypeEnum.Seat;
+                    message.MessageType = MessageTypeEnum.PlayerSeatedNotification;
                     // For table 12 the text ends with "has sat at table 12".
                     message.Message = "Player " + CurrentPlayer.Name + " has sat at table " + roomTableID.ToString(); 
                     message.SecurityToken = ChessMatch.SecurityToken;

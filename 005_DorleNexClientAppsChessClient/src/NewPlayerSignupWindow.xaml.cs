@@ -164,7 +164,7 @@ namespace DorleNex.ClientApps.ChessClient
                 this.StatusMessage = "The field 'Confirm Password' is required.";
                 success = false;    
             }
-            else if (!TextHelper.IsEqual(this.Password, this.Password2, true, false))
+            else if (!TextHelper.IsEqual(this.Password, this.Password2, true, true))
             {
                 // Reached only when both password fields are filled in, so an empty confirm field
                 // is reported as missing, not as a mismatch.

@@ -456,6 +456,190 @@ namespace DorleNex.ClientApps.ChessClient.ChessManagerService {
             this.chessMatch = chessMatch;
         }
     }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SaveChessMatchResponse", WrapperNamespace="http://203.0.113.10:8000/DorleNex.Shared/Shared/", IsWrapped=true)]
+    public partial class SaveChessMatchResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://203.0.113.10:8000/DorleNex.Shared/Shared/", Order=0)]
+        public bool SaveChessMatchResult;
+
+        public SaveChessMatchResponse() {
+        }
+
+        public SaveChessMatchResponse(bool SaveChessMatchResult) {
+            this.SaveChessMatchResult = SaveChessMatchResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SeatPlayerAtTable", WrapperNamespace="http://203.0.113.10:8000/DorleNex.Shared/Shared/", IsWrapped=true)]
+    public partial class SeatPlayerAtTableRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://203.0.113.10:8000/DorleNex.Shared/Shared/", Order=0)]
+        public int playerID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://203.0.113.10:8000/DorleNex.Shared/Shared/", Order=1)]
+        public int tableID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://203.0.113.10:8000/DorleNex.Shared/Shared/", Order=2)]
+        public ObjectLibrary.Enumerations.SideEnum side;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://203.0.113.10:8000/DorleNex.Shared/Shared/", Order=3)]
+        public int clubID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://203.0.113.10:8000/DorleNex.Shared/Shared/", Order=4)]
+        public int roomID;
+
+        public SeatPlayerAtTableRequest() {
+        }
+
+        public SeatPlayerAtTableRequest(int playerID, int tableID, ObjectLibrary.Enumerations.SideEnum side, int clubID, int roomID) {
+            this.playerID = playerID;
+            this.tableID = tableID;
+            this.side = side;
+            this.clubID = clubID;
+            this.roomID = roomID;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SeatPlayerAtTableResponse", WrapperNamespace="http://203.0.113.10:8000/DorleNex.Shared/Shared/", IsWrapped=true)]
+    public partial class SeatPlayerAtTableResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://203.0.113.10:8000/DorleNex.Shared/Shared/", Order=0)]
+        public ObjectLibrary.BusinessObjects.ChessMatch SeatPlayerAtTableResult;
+
+        public SeatPlayerAtTableResponse() {
+        }
+
+        public SeatPlayerAtTableResponse(ObjectLibrary.BusinessObjects.ChessMatch SeatPlayerAtTableResult) {
+            this.SeatPlayerAtTableResult = SeatPlayerAtTableResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SendLoginInformation", WrapperNamespace="http://203.0.113.10:8000/DorleNex.Shared/Shared/", IsWrapped=true)]
+    public partial class SendLoginInformationRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://203.0.113.10:8000/DorleNex.Shared/Shared/", Order=0)]
+        public string playerName;
+
+        public SendLoginInformationRequest() {
+        }
+
+        public SendLoginInformationRequest(string playerName) {
+            this.playerName = playerName;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SendLoginInformationResponse", WrapperNamespace="http://203.0.113.10:8000/DorleNex.Shared/Shared/", IsWrapped=true)]
+    public partial class SendLoginInformationResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://203.0.113.10:8000/DorleNex.Shared/Shared/", Order=0)]
+        public bool SendLoginInformationResult;
+
+        public SendLoginInformationResponse() {
+        }
+
+        public SendLoginInformationResponse(bool SendLoginInformationResult) {
+            this.SendLoginInformationResult = SendLoginInformationResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class ChessManagerServerClient : System.ServiceModel.ClientBase<IChessManagerServer>, IChessManagerServer {
+        
+        public ChessManagerServerClient() {
+        }
+        
+        public ChessManagerServerClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public ChessManagerServerClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public ChessManagerServerClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public ChessManagerServerClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public DorleNex.ClientApps.ChessClient.ChessManagerService.FindChessMatchResponse FindChessMatch(DorleNex.ClientApps.ChessClient.ChessManagerService.FindChessMatchRequest request) {
+            return base.Channel.FindChessMatch(request);
+        }
+        
+        public DorleNex.ClientApps.ChessClient.ChessManagerService.FindPlayerResponse FindPlayer(DorleNex.ClientApps.ChessClient.ChessManagerService.FindPlayerRequest request) {
+            return base.Channel.FindPlayer(request);
+        }
+        
+        public DorleNex.ClientApps.ChessClient.ChessManagerService.FindTableByNameResponse FindTableByName(DorleNex.ClientApps.ChessClient.ChessManagerService.FindTableByNameRequest request) {
+            return base.Channel.FindTableByName(request);
+        }
+        
+        public DorleNex.ClientApps.ChessClient.ChessManagerService.GetClubsResponse GetClubs(DorleNex.ClientApps.ChessClient.ChessManagerService.GetClubsRequest request) {
+            return base.Channel.GetClubs(request);
+        }
+        
+        public DorleNex.ClientApps.ChessClient.ChessManagerService.GetLobbiesResponse GetLobbies(DorleNex.ClientApps.ChessClient.ChessManagerService.GetLobbiesRequest request) {
+            return base.Channel.GetLobbies(request);
+        }
+        
+        public DorleNex.ClientApps.ChessClient.ChessManagerService.GetRegisteredEnginesResponse GetRegisteredEngines(DorleNex.ClientApps.ChessClient.ChessManagerService.GetRegisteredEnginesRequest request) {
+            return base.Channel.GetRegisteredEngines(request);
+        }
+        
+        public DorleNex.ClientApps.ChessClient.ChessManagerService.GetRoomsResponse GetRooms(DorleNex.ClientApps.ChessClient.ChessManagerService.GetRoomsRequest request) {
+            return base.Channel.GetRooms(request);
+        }
+        
+        public DorleNex.ClientApps.ChessClient.ChessManagerService.GetTablesResponse GetTables(DorleNex.ClientApps.ChessClient.ChessManagerService.GetTablesRequest request) {
+            return base.Channel.GetTables(request);
+        }
+        
+        public DorleNex.ClientApps.ChessClient.ChessManagerService.LoginResponse Login(DorleNex.ClientApps.ChessClient.ChessManagerService.LoginRequest request) {
+            return base.Channel.Login(request);
+        }
+        
+        public DorleNex.ClientApps.ChessClient.ChessManagerService.NewPlayerResponse NewPlayer(DorleNex.ClientApps.ChessClient.ChessManagerService.NewPlayerRequest request) {
+            return base.Channel.NewPlayer(request);
+        }
+        
+        public DorleNex.ClientApps.ChessClient.ChessManagerService.NewTableResponse NewTable(DorleNex.ClientApps.ChessClient.ChessManagerService.NewTableRequest request) {
+            return base.Channel.NewTable(request);
+        }
+        
+        public DorleNex.ClientApps.ChessClient.ChessManagerService.PieceMovedResponse PieceMoved(DorleNex.ClientApps.ChessClient.ChessManagerService.PieceMovedRequest request) {
+            return base.Channel.PieceMoved(request);
+        }
+        
+        public DorleNex.ClientApps.ChessClient.ChessManagerService.RegisterEngineResponse RegisterEngine(DorleNex.ClientApps.ChessClient.ChessManagerService.RegisterEngineRequest request) {
+            return base.Channel.RegisterEngine(request);
+        }
+        
+        public DorleNex.ClientApps.ChessClient.ChessManagerService.SaveChessMatchResponse SaveChessMatch(DorleNex.ClientApps.ChessClient.ChessManagerService.SaveChessMatchRequest request) {
+            return base.Channel.SaveChessMatch(request);
+        }
+        
+        public DorleNex.ClientApps.ChessClient.ChessManagerService.SeatPlayerAtTableResponse SeatPlayerAtTable(DorleNex.ClientApps.ChessClient.ChessManagerService.SeatPlayerAtTableRequest request) {
+            return base.Channel.SeatPlayerAtTable(request);
+        }
+        
+        public DorleNex.ClientApps.ChessClient.ChessManagerService.SendLoginInformationResponse SendLoginInformation(DorleNex.ClientApps.ChessClient.ChessManagerService.SendLoginInformationRequest request) {
+            return base.Channel.SendLoginInformation(request);
+        }
+    }
 }
 
 #pragma warning restore 1591

@@ -1,12 +1,9 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using LorriFen.Core.UltimateIO;
 using DorleNex.ClientApps.ChessClient.Util;
 using DorleNex.ClientApps.ChessClient.ChessManagerService;
-using DorleNex.ClientApps.ChessClient.SettingsUtil;
 using ObjectLibrary.Enumerations;
-using ObjectLibrary.Messages;
 
 namespace DorleNex.ClientApps.ChessClient.Controls
 {

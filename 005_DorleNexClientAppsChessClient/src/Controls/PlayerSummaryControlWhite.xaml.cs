@@ -3,16 +3,12 @@ using System.ServiceModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using LorriFen.Core.UltimateGraphics;
 using DorleNex.Shared.Util;
 using DorleNex.ClientApps.ChessClient.ChessManagerService;
 using DorleNex.ClientApps.ChessClient.NotificationService;
 using DorleNex.ClientApps.ChessClient.Util;
 using ObjectLibrary.BusinessObjects;
 using ObjectLibrary.Enumerations;
-using ObjectLibrary.Messages;
-using ObjectLibrary.Util;
-using LorriFen.Core.UltimateIO;
 
 
 namespace DorleNex.ClientApps.ChessClient.Controls
@@ -114,7 +110,7 @@ namespace DorleNex.ClientApps.ChessClient.Controls
                         else
                         {
                             // show a message about why this table could not be joined.
-                            MessageBoxHelper.ShowMessage("Sorry we were unable to sit you at table" + chessMatch.TableID.ToString(),
+                            MessageBoxHelper.ShowMessage("Sorry we were unable to sit you at table " + TableID.ToString(),
                                                         "DorleNex Chess Client");
                         }
                     }

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using ObjectLibrary.BusinessObjects;
@@ -45,14 +47,24 @@ namespace DorleNex.ClientApps.ChessClient.Controls
                 // verify there are tables
                 if (ListHelper.HasOneOrMoreItems(tables))
                 {
+                    // the tables of the pages before this one are skipped
+                    int first = (page - 1) * 10;
+
                     // Default
-                    ViewingLabel.Content = "Viewing tables 1 - " + tables.Count.ToString();
+                    ViewingLabel.Content = "Viewing tables " + (first + 1).ToString() + " - " + Math.Min(tables.Count, first + 10).ToString();
 
                     // make viewing visible
                     ViewingLabel.Visibility = System.Windows.Visibility.Visible;
 
-                    // Iterate the collection of TableView objects
-                    foreach (TableView table in tables)
+                    // if there is more than one page, show the navigation
+                    if (tables.Count > 10)
+                    {
+                        // make nav visible
+                        this.NavigationControl.Visibility = System.Windows.Visibility.Visible;
+                    }
+
+                    // Iterate the collection of TableView objects on this page
+                    foreach (TableView table in tables.Skip(first))
                     {
                         // Default
                         control = null;

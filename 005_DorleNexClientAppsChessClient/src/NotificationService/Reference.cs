@@ -7,7 +7,7 @@ namespace DorleNex.ClientApps.ChessClient.NotificationService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface INotificationServiceCallback {
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/INotificationService/ReceiveWebMessage", ReplyAction="http://tempuri.org/INotificationService/ReceiveWebMessageResponse")]
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/INotificationService/ReceiveWebMessage")]
         void ReceiveWebMessage(DorleNex.Shared.Objects.WebMessage message);
     }
 
@@ -32,5 +32,42 @@ namespace DorleNex.ClientApps.ChessClient.NotificationService {
         
         [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/INotificationService/SendWebMessage")]
         System.Threading.Tasks.Task SendWebMessageAsync(DorleNex.Shared.Objects.WebMessage message);
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class NotificationServiceClient : System.ServiceModel.DuplexClientBase<DorleNex.ClientApps.ChessClient.NotificationService.INotificationService>, DorleNex.ClientApps.ChessClient.NotificationService.INotificationService {
+        
+        public NotificationServiceClient(System.ServiceModel.InstanceContext callbackInstance) : 
+                base(callbackInstance) {
+        }
+        
+        public NotificationServiceClient(System.ServiceModel.InstanceContext callbackInstance, System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(callbackInstance, binding, remoteAddress) {
+        }
+        
+        public void Subscribe(int playerID, int tableID, ObjectLibrary.Enumerations.SideEnum side, System.Guid securityToken) {
+            base.Channel.Subscribe(playerID, tableID, side, securityToken);
+        }
+        
+        public System.Threading.Tasks.Task SubscribeAsync(int playerID, int tableID, ObjectLibrary.Enumerations.SideEnum side, System.Guid securityToken) {
+            return base.Channel.SubscribeAsync(playerID, tableID, side, securityToken);
+        }
+        
+        public void Unsubscribe(int playerID, int tableID, System.Guid securityToken) {
+            base.Channel.Unsubscribe(playerID, tableID, securityToken);
+        }
+        
+        public System.Threading.Tasks.Task UnsubscribeAsync(int playerID, int tableID, System.Guid securityToken) {
+            return base.Channel.UnsubscribeAsync(playerID, tableID, securityToken);
+        }
+        
+        public void SendWebMessage(DorleNex.Shared.Objects.WebMessage message) {
+            base.Channel.SendWebMessage(message);
+        }
+        
+        public System.Threading.Tasks.Task SendWebMessageAsync(DorleNex.Shared.Objects.WebMessage message) {
+            return base.Channel.SendWebMessageAsync(message);
+        }
     }
 }

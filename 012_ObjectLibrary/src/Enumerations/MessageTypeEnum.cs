@@ -17,6 +17,8 @@ namespace ObjectLibrary.Enumerations
         ChangeSidesRequest,
         ChangeSideRequestAccepted,
         ChangeSideRequestDeclined,
-        PlayerBootedFromTable
+        PlayerBootedFromTable,
+        Connect,
+        Disconnect
     }
 }

@@ -18,31 +18,30 @@ namespace DorleNex.ClientApps.ChessClient.Objects.Factory
             // find out what type of ChessPiece to create
             switch (chessPiece)
             {
-                // Blue Pawn (ClockWise)
-                case ChessPieceEnum.BluePawn1:
-                    // Only these six values are mapped, and both pawn values produce a Pawn. Any
-                    // other value returns null, so callers must check the result. Side is passed
-                    // through as given, not taken from the enum name.
+                // Pawn
+                case ChessPieceEnum.Pawn:
+                    // Each piece the board asks for is mapped. Any other value returns null, so
+                    // callers must check the result. Side is passed through as given.
                     return new Pawn(chessPiece, side);
                 
-                // Blue Pawn (Clock Wise)
-                case ChessPieceEnum.BluePawn2:
-                    return new Pawn(chessPiece, side);
+                // Rook
+                case ChessPieceEnum.Rook:
+                    return new Rook(chessPiece, side);
                
-                // Blue Knight
-                case ChessPieceEnum.BlueKnight1:
+                // Knight
+                case ChessPieceEnum.Knight:
                     return new Knight(chessPiece, side);
 
-                // Blue Bishop
-                case ChessPieceEnum.BlueBishop1:
+                // Bishop
+                case ChessPieceEnum.Bishop:
                     return new Bishop(chessPiece, side);
 
-                // Blue Queen
-                case ChessPieceEnum.BlueQueen1:
+                // Queen
+                case ChessPieceEnum.Queen:
                     return new Queen(chessPiece, side);
 
-                // Blue King
-                case ChessPieceEnum.BlueKing1:
+                // King
+                case ChessPieceEnum.King:
                     return new King(chessPiece, side);
             }
             

@@ -1,12 +1,12 @@
-namespace ChessClient.Util
+namespace DorleNex.ClientApps.ChessClient.Util
 {
     using System;
     using System.IO;
     using System.Text;
     using System.Windows.Media.Imaging;
-    using ChessClient.Enumerations;
-    using ChessClient.Objects;
-    using ChessClient.Objects.Factory;
+    using DorleNex.ClientApps.ChessClient.Objects;
+    using DorleNex.ClientApps.ChessClient.Objects.Factory;
+    using ObjectLibrary.Enumerations;
 
     /// <summary>
     /// Helper class to build boards, pieces and colors

@@ -1,4 +1,4 @@
-namespace ChessClient.Util
+namespace DorleNex.ClientApps.ChessClient.Util
 {
     using System.Windows.Forms;
 
