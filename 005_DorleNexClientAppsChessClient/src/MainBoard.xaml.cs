@@ -112,8 +112,8 @@ namespace DorleNex.ClientApps.ChessClient
             {
                 // Set the values            
                 this.CurrentTable = table;
-                // These must be assigned before Init. Init builds the board, starts the timer and
-                // subscribes only when player, table and match are all set.
+                // These must be assigned before Init. Init starts the timer and subscribes only
+                // when player, table and match are all set.
                 this.CurrentPlayer = player;
                 this.ChessMatch = chessMatch;
                 this.PlayingSide = playingSide;
