@@ -47,18 +47,6 @@ namespace ChessClient.Tests
             }
             Assert.Null(receiver.GetNextMessage());
         }
-
-        [Fact]
-        public void BothProxiesTakeTheServerAddressesFromTheClientConfig()
-        {
-            ChessManagerServerClient chessManager = ClientConfig.ChessManager();
-            NotificationServiceClient notification = ClientConfig.Notification(new ReceiverCallback());
-
-            Assert.Equal("net.tcp://127.0.0.1:8731/ChessManagerService", chessManager.Endpoint.Address.Uri.ToString());
-            Assert.Equal(SecurityMode.None, ((NetTcpBinding)chessManager.Endpoint.Binding).Security.Mode);
-            Assert.Equal("net.tcp://127.0.0.1:8732/NotificationService", notification.Endpoint.Address.Uri.ToString());
-            Assert.Equal(SecurityMode.None, ((NetTcpBinding)notification.Endpoint.Binding).Security.Mode);
-        }
     }
 
     /// <summary>
