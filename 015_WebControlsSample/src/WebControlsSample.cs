@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using LorriFen.Web.Controls;
-using LorriFen.Web.Extensions;
 using WebControlsSample.BusinessObjects;
 using WebControlsSample.Enumerations;
 using WebControlsSample.EventHandlers;

@@ -56,7 +56,7 @@ namespace LorriFen.Web.Controls
             if (this.HasClickHandler)
             {
                 // Invoke the ClickHandler
-                this.ButtonClickHandler(1, "Add");
+                this.ButtonClickHandler(1, "Add", sender as WebControl);
             }
         }
 
@@ -69,7 +69,7 @@ namespace LorriFen.Web.Controls
             if (this.HasClickHandler)
             {
                 // Invoke the ClickHandler
-                this.ButtonClickHandler(2, "Edit");
+                this.ButtonClickHandler(2, "Edit", sender as WebControl);
             }
         }
 
@@ -82,7 +82,7 @@ namespace LorriFen.Web.Controls
             if (this.HasClickHandler)
             {
                 // Invoke the ClickHandler
-                this.ButtonClickHandler(3, "Delete");
+                this.ButtonClickHandler(3, "Delete", sender as WebControl);
             }
         }
         #endregion

@@ -27,6 +27,7 @@ namespace LorriFen.Web.Controls
 
         #region Private Variables
         private Panel content;
+        private ExpandButtonClickHandler expandButtonClickHandler;
         #endregion
 
         #region Events
@@ -327,20 +328,10 @@ namespace LorriFen.Web.Controls
             /// </summary>
             public ExpandButtonClickHandler ExpandButtonClickHandler
             {
-                // The handler lives in ViewState, so it is kept across postbacks. Whatever is
-                // stored there must be serializable along with the rest of ViewState.
+                // Held in a field, not ViewState (a delegate's target need not be serializable),
+                // so the page assigns it again on each request.
                 get
                 {
-                    // initial value
-                    ExpandButtonClickHandler expandButtonClickHandler = null;
-
-                    // If the ViewState property exists
-                    if (this.ViewState["ExpandButtonClickHandler"] != null)
-                    {
-                        // Retrieve the value
-                        expandButtonClickHandler = (ExpandButtonClickHandler) this.ViewState["ExpandButtonClickHandler"];
-                    }
-                    
                     // return value
                     return expandButtonClickHandler;
                 }
@@ -348,8 +339,8 @@ namespace LorriFen.Web.Controls
                 // false.
                 set
                 {
-                    // Save in view state
-                    this.ViewState["ExpandButtonClickHandler"] = value;
+                    // Set the value
+                    expandButtonClickHandler = value;
                 }
             }
             #endregion
@@ -510,7 +501,7 @@ namespace LorriFen.Web.Controls
             /// </summary>
             public bool HasExpandButtonClickHandler
             {
-                // True whenever a delegate is held in ViewState.
+                // True whenever a delegate is assigned.
                 get
                 {
                     // initial value

@@ -34,10 +34,8 @@ namespace LorriFen.Web.Controls
             /// </summary>
             public void Clear()
             {
-                // Text is cleared first, but SelectedDate then overwrites it. After Clear the box
-                // shows today's date in short form, for example "5/3/2024" under en-US.
+                // After Clear the box is empty, and SelectedDate reads 1900-01-01.
                 this.Text = "";
-                this.SelectedDate = DateTime.Now;
             }
             #endregion
 

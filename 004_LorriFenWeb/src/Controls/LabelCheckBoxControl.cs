@@ -119,6 +119,10 @@ namespace LorriFen.Web.Controls
 
                 // Get the right checkbox
                 this.RightCheckBox = this.FindControl("RightCheckBox") as CheckBox;
+
+                // Both boxes report a change to CheckChanged.
+                this.CheckBox.CheckedChanged += new EventHandler(CheckChanged);
+                this.RightCheckBox.CheckedChanged += new EventHandler(CheckChanged);
             }
             #endregion
 

@@ -74,8 +74,6 @@ namespace LorriFen.Web.Controls
                 // Makes every selection change post back so that ComboBoxSelectedIndexChanged can
                 // run on the server.
                 this.ComboBox.AutoPostBack = true;
-                // FrameworkInitialize also attaches this same method.
-                this.ComboBox.SelectedIndexChanged += new EventHandler(ComboBoxSelectedIndexChanged);
 
  
             }
@@ -187,9 +185,9 @@ namespace LorriFen.Web.Controls
  
                 // Get the combobox
                 this.ComboBox = this.FindControl("ComboBox") as DropDownList;
-                // Both settings are also applied in Page_Load.
+                // Page_Load sets AutoPostBack again.
                 this.ComboBox.AutoPostBack = true;
-                // Page_Load also attaches this handler.
+                // The only place this handler is attached, so it runs once per change.
                 this.ComboBox.SelectedIndexChanged += new EventHandler(ComboBoxSelectedIndexChanged);
 
             }

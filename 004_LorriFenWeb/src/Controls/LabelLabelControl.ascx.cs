@@ -14,7 +14,6 @@ using System.Web.UI;
 
 // name spaces
 using LorriFen.Web.Util;
-using LorriFen.Web.TransferObjects;
 
 namespace LorriFen.Web.Controls
 {

@@ -214,6 +214,9 @@ namespace LorriFen.Web.Controls
             {
                 // keep the text in the value attribute
                 TextBox.Attributes.Add("value", this.Text);
+
+                // and in ViewState, for GetPasswordValue
+                this.InternalPassword = this.Text;
             }
             #endregion
             

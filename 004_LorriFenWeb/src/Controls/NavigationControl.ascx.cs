@@ -56,7 +56,7 @@ namespace LorriFen.Web.Controls
             if (this.HasClickHandler)
             {
                 // Invoke the ButtonClickHandler.
-                ClickHandler(1, "Back");
+                ClickHandler(1, "Back", sender as WebControl);
             }
         }
         /// <summary>
@@ -68,7 +68,7 @@ namespace LorriFen.Web.Controls
             if (this.HasClickHandler)
             {
                 // Invoke the ButtonClickHandler.
-                ClickHandler(2, "Next");
+                ClickHandler(2, "Next", sender as WebControl);
             }
         }
         #endregion
@@ -93,7 +93,7 @@ namespace LorriFen.Web.Controls
                     if (this.HasClickHandler)
                     {
                         // Invoke the ClickHandler
-                        ClickHandler(3, "Save");
+                        ClickHandler(3, "Save", sender as WebControl);
                     }
                 }
                 #endregion

@@ -49,7 +49,7 @@ namespace LorriFen.Web.Controls
             if (this.HasClickHandler)
             {
                 // Invoke the ClickHandler
-                ClickHandler(3, "Cancel");
+                ClickHandler(3, "Cancel", sender as WebControl);
             }
         }
 
@@ -69,7 +69,7 @@ namespace LorriFen.Web.Controls
             if (this.HasClickHandler)
             {
                 // Invoke the ButtonClickHandler
-                this.ClickHandler(2, "Save");
+                this.ClickHandler(2, "Save", sender as WebControl);
             }
         }
 
@@ -82,7 +82,7 @@ namespace LorriFen.Web.Controls
             if (this.HasClickHandler)
             {
                 // Invoke the ClickHandler
-                ClickHandler(1, "Save And Add New");
+                ClickHandler(1, "Save And Add New", sender as WebControl);
             }
         }
         #endregion

@@ -43,22 +43,21 @@ namespace LorriFen.Web.Util
                 {
                     // Local variable
                     int hoursValue = 0;
-                    // For example 0.30 becomes 12.30, which stays above 12 but not above 12.59, so
-                    // it reads "12:30 PM"; and 13.15 becomes 1.15, which reads "1:15 PM".
+                    // For example 0.30 becomes 12.30, which reads "12:30 AM"; 12.30 stays, as
+                    // "12:30 PM"; and 13.15 becomes 1.15, which reads "1:15 PM".
                     string minutes = "";
                     // Between 1 and just under 12 the value is left as it is and is given "AM",
                     // for example 9.05 gives "9:05 AM".
                     string abbreviation = "AM";
                     
-                    // if timeValue is less than one, then we want to start at 12 PM
+                    // if timeValue is less than one, then we want to start at 12 AM
                     if (timeValue < 1)
                     {
-                        // Start at 12:00 PM
+                        // Start at 12:00 AM
                         timeValue = timeValue + 12;
                     }
-                    
-                    // We are now past 12:00, so it is PM
-                    if (timeValue > 12)
+                    // We are now past 12:00 noon, so it is PM
+                    else if (timeValue > 12)
                     {
                         // Add the abbreviation
                         abbreviation = "PM";
@@ -84,8 +83,8 @@ namespace LorriFen.Web.Util
                     // Create the minutes
                     double doubleMinutes = timeValue * 100;
 
-                    // cast to integer
-                    int integerMinutes = (int) doubleMinutes;
+                    // round to an integer (0.29 * 100 is 28.999...)
+                    int integerMinutes = (int) System.Math.Round(doubleMinutes);
                     
                     // Add a leading zero
                     if (integerMinutes == 0)
@@ -138,11 +137,12 @@ namespace LorriFen.Web.Util
                 // Initial value
                 double timeValue = 0;
                 // For example "9:30 PM" gives hours "9" and minutes "30", then 9.30, plus 12 for
-                // PM, so 21.30. "12:15 PM" gives 24.15, because 12 is added to every PM time.
+                // PM, so 21.30. "12:15 PM" gives 12.15 and "12:15 AM" gives 0.15.
                 int locationOfColon = 0;
                 string hours = "";
                 string minutes = "";
                 bool pmTime = false;
+                bool amTime = false;
 
                 // Any parse failure returns -1; null or empty input returns 0, which is the same
                 // as the value for midnight.
@@ -153,6 +153,7 @@ namespace LorriFen.Web.Util
                     {
                         // Store if this is pm time
                         pmTime = timeString.Contains("PM");
+                        amTime = timeString.Contains("AM");
 
                         // Remove the strings AM and PM
                         timeString = timeString.Replace(" AM", "");
@@ -181,6 +182,12 @@ namespace LorriFen.Web.Util
 
                         // Now we can parse this to a double
                         timeValue = Convert.ToDouble(timeString);
+
+                        // 12 o'clock starts its half of the day
+                        if ((pmTime || amTime) && (timeValue >= 12) && (timeValue < 13))
+                        {
+                            timeValue = timeValue - 12;
+                        }
 
                         // If this is PM time
                         if (pmTime)

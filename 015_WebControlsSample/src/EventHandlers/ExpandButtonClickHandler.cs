@@ -1,5 +1,4 @@
 using LorriFen.Web.Controls;
-using LorriFen.Web.Extensions;
 using System.Web.UI.WebControls;
 using WebControlsSample;
 

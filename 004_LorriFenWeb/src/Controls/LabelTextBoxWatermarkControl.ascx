@@ -1,0 +1,7 @@
+<%@ Control Language="C#" LinePragmas="false" %>
+<%@ Register TagPrefix="ajaxToolkit" Namespace="AjaxControlToolkit" Assembly="AjaxControlToolkit" %>
+<asp:Panel ID="LabelTextBoxMainPanel" runat="server" CssClass="labelcontrol">
+    <asp:Label ID="Label" runat="server" CssClass="label" />
+    <asp:TextBox ID="TextBox" runat="server" CssClass="textbox" />
+    <ajaxToolkit:TextBoxWatermarkExtender ID="WatermarkControl" runat="server" TargetControlID="TextBox" />
+</asp:Panel>
