@@ -1,4 +1,3 @@
-using System.IO;
 using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -124,7 +123,7 @@ namespace LorriFen.Web.Tests
         [Fact]
         public void TheUserControlsReportTheirButtonNumbers()
         {
-            File.Copy("UserControls.aspx", Path.Combine(SampleSite.Folder, "UserControls.aspx"), true);
+            SampleSite.Install("UserControls.aspx");
             site.Get("UserControls.aspx");
             Assert.Contains("src=\"Images/Step1.png\"", site.Tag("Steps_Step1"));
             Assert.Contains("src=\"Images/Step2EditLight.png\"", site.Tag("StepsEdit_Step2"));
@@ -140,6 +139,16 @@ namespace LorriFen.Web.Tests
                 site.Post("UserControls.aspx", click[0] + ".x", "2", click[0] + ".y", "2");
                 Assert.Contains("<span id=\"Reported\">" + click[1] + "</span>", site.Page);
             }
+        }
+
+        [Fact]
+        public void TheCheckBoxAndTheComboBoxCallTheirPageCallbacksOnce()
+        {
+            SampleSite.Install("Callbacks.aspx");
+            site.Get("Callbacks.aspx");
+            site.Post("Callbacks.aspx", "__EVENTTARGET", "Combo$ComboBox", "Combo$ComboBox", "Vertical", "Check$RightCheckBox", "on");
+
+            Assert.Contains("<span id=\"Reported\">selected Vertical;checked True;</span>", site.Page);
         }
     }
 }

@@ -18,9 +18,10 @@ namespace LorriFen.Web.Tests
             BaseAddress = new System.Uri(ConfigurationManager.AppSettings["SiteUrl"])
         };
 
-        public static string Folder
+        // puts one of this project's test pages into the started site
+        public static void Install(string page)
         {
-            get { return Path.GetFullPath(ConfigurationManager.AppSettings["SiteFolder"]); }
+            File.Copy(page, Path.Combine(ConfigurationManager.AppSettings["SiteFolder"], page), true);
         }
 
         public string Page { get; private set; }
