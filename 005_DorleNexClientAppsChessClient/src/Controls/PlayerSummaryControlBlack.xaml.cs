@@ -89,12 +89,25 @@ namespace DorleNex.ClientApps.ChessClient.Controls
                         // if this object is valid
                         if ((chessMatch != null) && (!chessMatch.HasError) && (chessMatch.HasTable) && (chessMatch.HasBlackPlayer))
                         {
+                            // the player and side the server seated this player at
+                            Player player = chessMatch.BlackPlayer;
+                            SideEnum side = SideEnum.Black;
+
+                            // if the black side was taken, this player was seated as white
+                            if (player.PlayerID != PlayerID)
+                            {
+                                // set the white player and side
+                                player = chessMatch.WhitePlayer;
+                                side = SideEnum.White;
+                            }
+
                             // Move to the newly created MainBoard window
-                            MainBoard mainBoard = new MainBoard(chessMatch, chessMatch.Table, chessMatch.BlackPlayer, SideEnum.Black);
+                            MainBoard mainBoard = new MainBoard(chessMatch, chessMatch.Table, player, side);
                             // The reply counts as success only when it has no error, has a table
-                            // and has a black player. That black player and SideEnum.Black are
-                            // passed to the board. The board is shown before this window is
-                            // closed, so the application always has a window on screen.
+                            // and has a black player. The board opens for the player who clicked,
+                            // on the side the server gave: black, or white when black was taken.
+                            // The board is shown before this window is closed, so the application
+                            // always has a window on screen.
                             mainBoard.Show();
 
                             // close this window

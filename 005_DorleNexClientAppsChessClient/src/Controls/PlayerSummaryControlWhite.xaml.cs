@@ -89,12 +89,24 @@ namespace DorleNex.ClientApps.ChessClient.Controls
                         // if this object is valid
                         if ((chessMatch != null) && (!chessMatch.HasError) && (chessMatch.HasTable) && (chessMatch.HasWhitePlayer))
                         {
+                            // the player and side the server seated this player at
+                            Player player = chessMatch.WhitePlayer;
+                            SideEnum side = SideEnum.White;
+
+                            // if the white side was taken, this player was seated as black
+                            if (player.PlayerID != PlayerID)
+                            {
+                                // set the black player and side
+                                player = chessMatch.BlackPlayer;
+                                side = SideEnum.Black;
+                            }
+
                             // Move to the newly created MainBoard window
-                            MainBoard mainBoard = new MainBoard(chessMatch, chessMatch.Table, chessMatch.WhitePlayer, SideEnum.White);
+                            MainBoard mainBoard = new MainBoard(chessMatch, chessMatch.Table, player, side);
                             // Success requires a reply with no error, a table and a white player.
-                            // That white player and SideEnum.White go to the board. The board is
-                            // shown first and this window is closed second, so some window stays
-                            // open throughout.
+                            // The board opens for the player who clicked, on the side the server
+                            // gave: white, or black when white was taken. The board is shown first
+                            // and this window is closed second, so some window stays open throughout.
                             mainBoard.Show();
 
                             // close this window
