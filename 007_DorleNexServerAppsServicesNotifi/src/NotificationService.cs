@@ -24,6 +24,8 @@ namespace DorleNex.ServerApps.Services.NotificationService
         #region ----- Members -----
 
         private List<RegisteredClient> registeredClients;
+        // the single instance takes calls on many threads at once, so every use of the list holds this lock
+        private readonly object registeredClientsLock = new object();
         private Server server;
 
         #endregion
@@ -50,6 +52,7 @@ namespace DorleNex.ServerApps.Services.NotificationService
 
             if (HasRegisteredClients)
             {
+                lock (registeredClientsLock)
                 foreach (RegisteredClient rc in RegisteredClients)
                 {
                     if (rc.PlayerID == playerID && rc.TableID == tableID)
@@ -70,6 +73,7 @@ namespace DorleNex.ServerApps.Services.NotificationService
 
             if (client != null && HasRegisteredClients)
             {
+                lock (registeredClientsLock)
                 foreach (RegisteredClient rc in RegisteredClients)
                 {
                     position++;
@@ -90,6 +94,7 @@ namespace DorleNex.ServerApps.Services.NotificationService
 
             if (HasRegisteredClients)
             {
+                lock (registeredClientsLock)
                 foreach (RegisteredClient rc in RegisteredClients)
                 {
                     if (rc.TableID == tableID && rc.PlayerID == playerID)
@@ -109,6 +114,7 @@ namespace DorleNex.ServerApps.Services.NotificationService
                         
             if (HasRegisteredClients && tableID > 0)
             {
+                lock (registeredClientsLock)
                 foreach (RegisteredClient rc in RegisteredClients)
                 {
                     if (rc.TableID == tableID)
@@ -270,6 +276,7 @@ namespace DorleNex.ServerApps.Services.NotificationService
                     registeredClient.CallBack = callBack;
 
                     // register to list
+                    lock (registeredClientsLock)
                     RegisteredClients.Add(registeredClient);
 
                     Player player = Gateway.FindPlayer(playerID);
@@ -286,8 +293,10 @@ namespace DorleNex.ServerApps.Services.NotificationService
             }
             catch (Exception ex)
             {
-                string s = ex.ToString();
-                // do nothing
+                if (HasServer)
+                {
+                    Server("A subscription failed: " + ex.Message);
+                }
             }
         }
 
@@ -318,10 +327,14 @@ namespace DorleNex.ServerApps.Services.NotificationService
                 RegisteredClient registeredClient = FindRegisteredClient(playerID, tableID);
                 if (registeredClient != null)
                 {
-                    int index = FindClientIndex(registeredClient);
-                    if (index > -1 && index < RegisteredClients.Count)
+                    // the index found is removed before another call can change the list
+                    lock (registeredClientsLock)
                     {
-                        RegisteredClients.RemoveAt(index);
+                        int index = FindClientIndex(registeredClient);
+                        if (index > -1 && index < RegisteredClients.Count)
+                        {
+                            RegisteredClients.RemoveAt(index);
+                        }
                     }
                 }
             }
