@@ -115,6 +115,12 @@ namespace DorleNex.Server.Tests
             Assert.Equal(second.PlayerID, match.BlackPlayer.PlayerID);
 
             Assert.Throws<FaultException>(() => service.SeatPlayerAtTable(NewPlayer().PlayerID, table.RoomTableID, SideEnum.Black, 0, table.RoomID));
+
+            table = NewTable();
+            service.SeatPlayerAtTable(first.PlayerID, table.RoomTableID, SideEnum.Black, 0, table.RoomID);
+            match = service.SeatPlayerAtTable(second.PlayerID, table.RoomTableID, SideEnum.Black, 0, table.RoomID);
+            Assert.Equal(first.PlayerID, match.BlackPlayer.PlayerID);
+            Assert.Equal(second.PlayerID, match.WhitePlayer.PlayerID);
         }
 
         [Fact]
