@@ -38,6 +38,18 @@ namespace DorleNex.Shared.Tests
         }
 
         [Fact]
+        public void AMailWithAnImageLeavesNoCopyOfTheImageBehind()
+        {
+            string image = System.IO.Path.GetTempFileName();
+            int copies = System.IO.Directory.GetFiles(".", "*.png").Length;
+
+            // no mail server is set, so the send fails after the image was copied and attached
+            Assert.False(EmailHelper.SendEmailWithInlineAttachment("player@example.com", "body", "subject", image));
+            Assert.Equal(copies, System.IO.Directory.GetFiles(".", "*.png").Length);
+            System.IO.File.Delete(image);
+        }
+
+        [Fact]
         public void TextHelperCombinesAndComparesText()
         {
             Assert.Equal("E2", TextHelper.CombineStrings("E", "2"));

@@ -39,6 +39,8 @@ namespace DorleNex.Shared.Util {
                 smtp.UseDefaultCredentials = false;
                 smtp.Credentials = authentication;
                 smtp.Port = 80;
+                // the name and password go out only over an encrypted connection
+                smtp.EnableSsl = true;
                 smtp.Send(mail);
                 emailSent = true;
             }
@@ -54,11 +56,13 @@ namespace DorleNex.Shared.Util {
         public static bool SendEmailWithInlineAttachment(string emailAddress, string body, string subject,
                                                          string imagePath) {
             bool emailSent = false;
+            // When no image was copied this name stays empty. File.Exists then returns false,
+            // so no attachment is added.
+            string newImageFileName = "";
+            MailMessage mail = null;
+            SmtpClient smtp = null;
 
             try {
-                // When no image was copied this name stays empty. File.Exists then returns false,
-                // so no attachment is added.
-                string newImageFileName = "";
                 string imageContentID = "";
                 string imageFileName = "";
                 if (File.Exists(imagePath)) {
@@ -80,7 +84,7 @@ namespace DorleNex.Shared.Util {
                 string password = ReadAppSetting("MailPassword");
                 string mailServer = ReadAppSetting("MailServer");
 
-                MailMessage mail = new MailMessage();
+                mail = new MailMessage();
                 mail.BodyEncoding = Encoding.UTF8;
                 mail.SubjectEncoding = Encoding.UTF8;
                 mail.Body = body;
@@ -120,18 +124,28 @@ namespace DorleNex.Shared.Util {
                 NetworkCredential authentication = new NetworkCredential(userName, password);
                 mail.IsBodyHtml = true;
 
-                SmtpClient smtp = new SmtpClient(mailServer);
+                smtp = new SmtpClient(mailServer);
                 smtp.Port = 80;
                 smtp.UseDefaultCredentials = false;
                 smtp.Credentials = authentication;
+                smtp.EnableSsl = true;
                 smtp.Send(mail);
                 emailSent = true;
-
-                mail = null;
-                smtp = null;
             }
             catch (Exception ex) {
                 string error = ex.ToString();
+            }
+            finally {
+                // the message holds the copied image open until it is disposed; then the copy goes
+                if (mail != null) {
+                    mail.Dispose();
+                }
+                if (smtp != null) {
+                    smtp.Dispose();
+                }
+                if (File.Exists(newImageFileName)) {
+                    File.Delete(newImageFileName);
+                }
             }
             return emailSent;
         }
