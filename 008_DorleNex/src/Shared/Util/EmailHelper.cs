@@ -37,7 +37,7 @@ namespace DorleNex.Shared.Util
                 mailMessage.Body = body;
                 mailMessage.Subject = subject;
                 mailMessage.To.Add(emailAddress);
-                mailMessage.From = new MailAddress(from);
+                mailMessage.From = new MailAddress("Support@support-mail.example", from);
 
                 NetworkCredential basicAuthenticationInfo = new NetworkCredential(mailUserName, mailPassword);
                 // The body is rendered as HTML, so plain-text line breaks in it will not show.
@@ -48,6 +48,8 @@ namespace DorleNex.Shared.Util
                 smtpClient.Credentials = basicAuthenticationInfo;
                 // The server is contacted on port 80 rather than the SmtpClient default of 25.
                 smtpClient.Port = 80;
+                // the name and password go out only over an encrypted connection
+                smtpClient.EnableSsl = true;
                 smtpClient.Send(mailMessage);
                 emailWasSent = true;
             }
@@ -66,10 +68,12 @@ namespace DorleNex.Shared.Util
         public static bool SendEmailWithInlineAttachment(string emailAddress, string body, string subject, string imagePath)
         {
             bool emailWasSent = false;
+            string tempPath = "";
+            MailMessage mailMessage = null;
+            SmtpClient smtpClient = null;
 
             try
             {
-                string tempPath = "";
                 string contentID = "";
                 string attachmentFileName = "";
 
@@ -80,7 +84,7 @@ namespace DorleNex.Shared.Util
                     attachmentFileName = aFileInfo.Name;
 
                     // The copy gets a fresh GUID name with a .png extension in the current working
-                    // directory, so each call gets its own content ID.
+                    // directory, so each call gets its own content ID. It is deleted after the send.
                     tempPath = Guid.NewGuid().ToString() + ".png";
                     File.Copy(imagePath, tempPath);
                 }
@@ -91,7 +95,7 @@ namespace DorleNex.Shared.Util
                 string mailServer = ReadAppSetting("MailServer");
 
 
-                MailMessage mailMessage = new MailMessage();
+                mailMessage = new MailMessage();
                 mailMessage.BodyEncoding = Encoding.UTF8;
                 mailMessage.SubjectEncoding = Encoding.UTF8;
                 mailMessage.Body = body;
@@ -135,21 +139,33 @@ namespace DorleNex.Shared.Util
             
                 NetworkCredential basicAuthenticationInfo = new NetworkCredential(mailUserName, mailPassword);
                 mailMessage.IsBodyHtml = true;
-                SmtpClient smtpClient = new SmtpClient(mailServer);
+                smtpClient = new SmtpClient(mailServer);
                 smtpClient.Port = 80;
                 smtpClient.UseDefaultCredentials = false;
                 smtpClient.Credentials = basicAuthenticationInfo;
+                smtpClient.EnableSsl = true;
                 smtpClient.Send(mailMessage);
                 emailWasSent = true;
-
-                //cleanup
-                mailMessage = null;
-                smtpClient = null;
-
             }
             catch (Exception e)
             {
                 string err = e.ToString();
+            }
+            finally
+            {
+                //cleanup: the message holds the copy open until it is disposed, then the copy goes
+                if (mailMessage != null)
+                {
+                    mailMessage.Dispose();
+                }
+                if (smtpClient != null)
+                {
+                    smtpClient.Dispose();
+                }
+                if (File.Exists(tempPath))
+                {
+                    File.Delete(tempPath);
+                }
             }
             return emailWasSent;
         }

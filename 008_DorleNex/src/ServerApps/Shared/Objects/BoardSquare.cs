@@ -62,11 +62,11 @@ namespace DorleNex.ServerApps.Shared.Objects
         }
 
         /// <summary>
-        /// File is a synonym for Row i.e. 1-8
+        /// File is a synonym for Column i.e. 1-8
         /// </summary>
         public int File
         {
-            get { return this.Row;  }
+            get { return this.Column;  }
         }
 
         public bool HasCurrentPiece

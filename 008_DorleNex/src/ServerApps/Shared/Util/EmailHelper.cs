@@ -44,6 +44,8 @@ namespace DorleNex.ServerApps.Shared.Util
         smtpClient.UseDefaultCredentials = false;
         smtpClient.Credentials = credentials;
         smtpClient.Port = 80;
+        // the name and password go out only over an encrypted connection
+        smtpClient.EnableSsl = true;
 
         smtpClient.Send(message);
         successfullySent = true;
@@ -57,14 +59,17 @@ namespace DorleNex.ServerApps.Shared.Util
 
     /// <summary>
     /// Sends the body as HTML with the image shown above it. The image is copied into the current
-    /// directory under a Guid name ending in .png, and that copy is what gets attached.
+    /// directory under a Guid name ending in .png, and that copy is what gets attached; it is deleted
+    /// after the send.
     /// </summary>
     public static bool SendEmailWithInlineAttachment(string emailAddress, string body, string subject, string imagePath)
     {
       bool successfullySent = false;
+      string newFileName = ""; //Mail gets angry w/ character-like file names (.jpg, .png, .gif, etc
+      MailMessage message = null;
+      SmtpClient smtpClient = null;
       try
       {
-        string newFileName = ""; //Mail gets angry w/ character-like file names (.jpg, .png, .gif, etc
         string id = "";
         string actualFileName = "";
         if (File.Exists(imagePath))
@@ -80,7 +85,7 @@ namespace DorleNex.ServerApps.Shared.Util
         string mailServer = ReadAppSetting("MailServer");
 
         // construct a message
-        MailMessage message = new MailMessage();
+        message = new MailMessage();
         message.BodyEncoding = System.Text.Encoding.UTF8;
         message.SubjectEncoding = System.Text.Encoding.UTF8;
         message.Body = body;
@@ -119,21 +124,35 @@ namespace DorleNex.ServerApps.Shared.Util
         message.IsBodyHtml = true;
 
         //instantiate a SMTP Mail client object so we can send mail
-        SmtpClient smtpClient =
+        smtpClient =
           new SmtpClient(mailServer);
         smtpClient.Port = 80;
         smtpClient.UseDefaultCredentials = false;
         smtpClient.Credentials = credentials;
+        smtpClient.EnableSsl = true;
         smtpClient.Send(message);
         //all is well
         successfullySent = true;
-        //reset the variables
-        message = null;
-        smtpClient = null;
       }
       catch (Exception ex)
       {
         string Error = ex.ToString();
+      }
+      finally
+      {
+        //release the message, which holds the copy open, then delete the copy
+        if (message != null)
+        {
+          message.Dispose();
+        }
+        if (smtpClient != null)
+        {
+          smtpClient.Dispose();
+        }
+        if (File.Exists(newFileName))
+        {
+          File.Delete(newFileName);
+        }
       }
       return successfullySent;
     }
