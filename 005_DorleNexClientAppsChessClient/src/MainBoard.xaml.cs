@@ -425,6 +425,12 @@ namespace DorleNex.ClientApps.ChessClient
             // Clean up
             try
             {
+                // stop reading incoming messages
+                if (this.IncomingMessagesTimer != null)
+                {
+                    IncomingMessagesTimer.Stop();
+                }// end if
+
                 // verify we have a Client
                 if (this.HasClient && this.HasChessMatch && (ChessMatch.TableID > 0))
                 {
@@ -436,6 +442,14 @@ namespace DorleNex.ClientApps.ChessClient
             {
                 // For debugging
                 string message = error.ToString();
+            }
+            finally
+            {
+                // release the client's channel; Abort, since a duplex client's Close can hang
+                if (this.HasClient)
+                {
+                    Client.Abort();
+                }// end if
             }// end try
         }
 
