@@ -56,8 +56,10 @@ namespace DorleNex.ClientApps.ChessClient.Controls
                 // request is sent only when TableID and PlayerID are both greater than zero. Both
                 // read 0 unless this control sits in a TableSummaryControl's DockPanel inside a
                 // ViewTablesWindow, so otherwise the click is silently ignored. Any exception,
-                // including one from the service, ends in a generic message box and the window
-                // stays open.
+                // including one from the service, ends in a message box with the error's text and
+                // the window stays open. The service is closed after the call, or aborted when the
+                // call fails.
+                ChessManagerServerClient client = null;
                 try
                 {
                     // local
@@ -67,7 +69,7 @@ namespace DorleNex.ClientApps.ChessClient.Controls
                     if (HasTableID && HasPlayerID)
                     {
                         // create the Service
-                        ChessManagerServerClient client = new ChessManagerServerClient();
+                        client = new ChessManagerServerClient();
                         
                         // Create the request
                         SeatPlayerAtTableRequest request = new SeatPlayerAtTableRequest(PlayerID,
@@ -78,6 +80,9 @@ namespace DorleNex.ClientApps.ChessClient.Controls
 
                         // call the service method
                         SeatPlayerAtTableResponse response = client.SeatPlayerAtTable(request);
+
+                        // close the service
+                        client.Close();
 
                         // verify the response is valid
                         if (response != null)
@@ -129,11 +134,17 @@ namespace DorleNex.ClientApps.ChessClient.Controls
                 }
                 catch (Exception error)
                 {
+                    // release the service after a failed call
+                    if (client != null)
+                    {
+                        client.Abort();
+                    }
+
                     // get the error text
-                    string text = error.ToString();
+                    string text = error.Message;
 
                     // show a messsage to the end-user
-                    MessageBox.Show("An error occurred attempting to sit at this seat.", "DorleNex Server Error");
+                    MessageBox.Show("An error occurred attempting to sit at this seat." + Environment.NewLine + text, "DorleNex Server Error");
                 }
             }
             #endregion
