@@ -101,6 +101,9 @@ namespace DorleNex.ClientApps.ChessClient
                         // Make the NewPlayer call
                         NewPlayerResponse response = service.NewPlayer(request);
 
+                        // close the Service Client
+                        service.Close();
+
                         // If the response object exists
                         if (response != null)
                         {
