@@ -75,7 +75,17 @@ namespace DorleNex.ClientApps.ChessClient
                 LoginRequest request = new LoginRequest(userName, password);
 
                 // Submit the request to the service
-                LoginResponse response = proxy.Login(request);
+                LoginResponse response = null;
+                try
+                {
+                    response = proxy.Login(request);
+                }
+                catch
+                {
+                    // release the proxy after a failed call
+                    proxy.Abort();
+                    throw;
+                }
 
                 // If the response object exists
                 if (response != null)
@@ -269,7 +279,9 @@ namespace DorleNex.ClientApps.ChessClient
             {
                 // A blank player name shows the 'Entry Required' message without contacting the
                 // service. A null response from the service is treated the same as a false result,
-                // so the user sees 'Login Not Sent'.
+                // so the user sees 'Login Not Sent'. The proxy is closed after the call, or aborted
+                // when the call fails.
+                ChessManagerServerClient proxy = null;
                 try
                 {
                     // local
@@ -282,13 +294,16 @@ namespace DorleNex.ClientApps.ChessClient
                     if (TextHelper.Exists(loginInformation))
                     {
                         // Create a new instance of a 'ChessManagerServerClient' object.
-                        ChessManagerServerClient proxy = new ChessManagerServerClient();
+                        proxy = new ChessManagerServerClient();
 
                         // Create a new instance of a 'SendLoginInformationRequest' object.
                         SendLoginInformationRequest request = new SendLoginInformationRequest(loginInformation);
 
                         // Submit the request to the service
                         SendLoginInformationResponse response = proxy.SendLoginInformation(request);
+
+                        // Make sure this proxy is closed
+                        proxy.Close();
 
                         // If the response object exists
                         if (response != null)
@@ -317,10 +332,14 @@ namespace DorleNex.ClientApps.ChessClient
                 }
                 catch (Exception exc)
                 {
-                    // An exception from the proxy or the service call ends the request here
-                    // without a message box, so the link click does not raise an error into the
-                    // window.
-                    string test = exc.ToString();
+                    // An exception from the proxy or the service call ends the request here with
+                    // a message box, so the link click does not raise an error into the window.
+                    // The proxy is released first.
+                    if (proxy != null)
+                    {
+                        proxy.Abort();
+                    }
+                    MessageBoxHelper.ShowMessage(exc.Message, "Login Not Sent.");
                 }
             }
             #endregion
