@@ -151,8 +151,17 @@ namespace DorleNex.ClientApps.ChessClient
 						// The server registers the seat before the board opens; if this call
 						// throws, no board is shown.
 						var channel = new ChessManagerServerClient();
-						channel.SeatPlayerAtTable(new SeatPlayerAtTableRequest(LoggedInPlayer.PlayerID, roomTableID, sitWhite ? SideEnum.White : SideEnum.Black, table.ClubID, table.RoomID));
-						channel.Close();
+						try
+						{
+							channel.SeatPlayerAtTable(new SeatPlayerAtTableRequest(LoggedInPlayer.PlayerID, roomTableID, sitWhite ? SideEnum.White : SideEnum.Black, table.ClubID, table.RoomID));
+							channel.Close();
+						}
+						catch
+						{
+							// release the channel after a failed call
+							channel.Abort();
+							throw;
+						}
 
 						var window = new MainBoard(LoggedInPlayer);
 						// The board is set up from the locally updated table, so the new player
@@ -214,7 +223,16 @@ namespace DorleNex.ClientApps.ChessClient
 			string password = ConfigurationManager.AppSettings["Password"];
 
 			var channel = new ChessManagerServerClient();
-			LoggedInPlayer = channel.Login(new LoginRequest(userName, password)).LoginResult;
+			try
+			{
+				LoggedInPlayer = channel.Login(new LoginRequest(userName, password)).LoginResult;
+			}
+			catch
+			{
+				// release the channel after a failed call
+				channel.Abort();
+				throw;
+			}
 			if (HasLoggedInPlayer)
 			{
 				this.Title = "Welcome to DorleNex " + LoggedInPlayer.Name;
@@ -429,9 +447,18 @@ namespace DorleNex.ClientApps.ChessClient
 		private void GetClubs(int lobbyID)
 		{
 			var channel = new ChessManagerServerClient();
-			Clubs = channel.GetClubs(new GetClubsRequest(lobbyID)).GetClubsResult;
-			DisplayClubs();
-			channel.Close();
+			try
+			{
+				Clubs = channel.GetClubs(new GetClubsRequest(lobbyID)).GetClubsResult;
+				DisplayClubs();
+				channel.Close();
+			}
+			catch
+			{
+				// release the channel after a failed call
+				channel.Abort();
+				throw;
+			}
 		}
 
 		private void GetRooms(int clubID)
@@ -440,9 +467,18 @@ namespace DorleNex.ClientApps.ChessClient
 			if (clubID > 0)
 			{
 				var channel = new ChessManagerServerClient();
-				Rooms = channel.GetRooms(new GetRoomsRequest(clubID)).GetRoomsResult;
-				DisplayRooms();
-				channel.Close();
+				try
+				{
+					Rooms = channel.GetRooms(new GetRoomsRequest(clubID)).GetRoomsResult;
+					DisplayRooms();
+					channel.Close();
+				}
+				catch
+				{
+					// release the channel after a failed call
+					channel.Abort();
+					throw;
+				}
 			}
 		}
 		private void GetTables(int roomID)
@@ -451,9 +487,18 @@ namespace DorleNex.ClientApps.ChessClient
 			if (roomID > 0)
 			{
 				var channel = new ChessManagerServerClient();
-				OpenTables = channel.GetTables(new GetTablesRequest(roomID, false)).GetTablesResult;
-				DisplayTables();
-				channel.Close();
+				try
+				{
+					OpenTables = channel.GetTables(new GetTablesRequest(roomID, false)).GetTablesResult;
+					DisplayTables();
+					channel.Close();
+				}
+				catch
+				{
+					// release the channel after a failed call
+					channel.Abort();
+					throw;
+				}
 			}
 		}
 
@@ -463,9 +508,18 @@ namespace DorleNex.ClientApps.ChessClient
 			if (HasLoggedInPlayer)
 			{
 				var channel = new ChessManagerServerClient();
-				Lobbies = channel.GetLobbies(new GetLobbiesRequest()).GetLobbiesResult;
-				DisplayLobbies();
-				channel.Close();
+				try
+				{
+					Lobbies = channel.GetLobbies(new GetLobbiesRequest()).GetLobbiesResult;
+					DisplayLobbies();
+					channel.Close();
+				}
+				catch
+				{
+					// release the channel after a failed call
+					channel.Abort();
+					throw;
+				}
 			}
 		}
 	}
