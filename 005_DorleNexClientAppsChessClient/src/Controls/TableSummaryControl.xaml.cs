@@ -48,8 +48,8 @@ namespace DorleNex.ClientApps.ChessClient.Controls
                 // if the table is valid
                 if (table != null)
                 {
-                    // A null table leaves the name label empty. TableInfoControl is still called
-                    // with the null table.
+                    // A null table leaves the name label and both players empty. TableInfoControl
+                    // is still called with the null table.
                     label = table.TableName;
                 }
 
@@ -67,6 +67,12 @@ namespace DorleNex.ClientApps.ChessClient.Controls
 
                     // Display the black player
                     BlackPlayerControl.DisplayPlayer(table.BlackPlayerName, table.BlackRating);
+                }
+                else
+                {
+                    // clear the players a previous table displayed
+                    WhitePlayerControl.DisplayPlayer(null, 0);
+                    BlackPlayerControl.DisplayPlayer(null, 0);
                 }
             }
             #endregion
