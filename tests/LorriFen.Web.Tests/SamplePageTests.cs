@@ -150,5 +150,15 @@ namespace LorriFen.Web.Tests
 
             Assert.Contains("<span id=\"Reported\">selected Vertical;checked True;</span>", site.Page);
         }
+
+        [Fact]
+        public void APanelWithNoContentCallsThePagesOwnHandler()
+        {
+            SampleSite.Install("Callbacks.aspx");
+            site.Get("Callbacks.aspx");
+            site.Post("Callbacks.aspx", "Panel$CollapseButton.x", "4", "Panel$CollapseButton.y", "4");
+
+            Assert.Contains("<span id=\"Reported\">expanded True;</span>", site.Page);
+        }
     }
 }

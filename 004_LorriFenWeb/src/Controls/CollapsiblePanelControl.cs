@@ -58,8 +58,12 @@ namespace LorriFen.Web.Controls
             /// <param name="e"></param>
             protected void Page_Load(object sender, EventArgs e)
             {
-                // Always add the content.
-                this.MainContent.Controls.Add(content);
+                // Add the content, when there is any.
+                if (this.HasContent)
+                {
+                    // Add the content
+                    this.MainContent.Controls.Add(content);
+                }
   
                 // if not postback
                 if (IsPostBack == false)
