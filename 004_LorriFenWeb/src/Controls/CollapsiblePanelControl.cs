@@ -692,10 +692,10 @@ namespace LorriFen.Web.Controls
                         // try to cast as a collapsible control
                         parentCollapsiblePanelControl = tempParent as CollapsiblePanelControl;
 
-                        // If the parent is found or stopCount gets to high
-                        if ((parentCollapsiblePanelControl != null) || (stopCount > 10))
+                        // If the parent is found, there is no parent, or stopCount gets to high
+                        if ((parentCollapsiblePanelControl != null) || (tempParent == null) || (stopCount > 10))
                         {
-                            // we found the parent, or the safety iterations exceeded, so break
+                            // we found the parent, there is none, or the safety iterations exceeded, so break
                             break;
                         }
                         
