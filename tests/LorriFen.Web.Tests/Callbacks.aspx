@@ -1,6 +1,6 @@
 <%@ Page Language="C#" %>
 <script runat="server">
-    // A check box, a combo box and a panel whose page callbacks write what they
+    // A check box, a combo box, a password box and a panel whose page callbacks write what they
     // were told, once per call. The panel is made in code, with no content.
     LorriFen.Web.Controls.CollapsiblePanelControl Panel;
 
@@ -15,6 +15,7 @@
     {
         Check.OnCheckChangedHandler = (control, isChecked) => Reported.Text += "checked " + isChecked + ";";
         Combo.OnSelectedIndexChangedEvent = item => Reported.Text += "selected " + item + ";";
+        Password.TextChangedHandler = (control, text) => Reported.Text += "password of " + text.Length + ";";
         Panel.ExpandButtonClickHandler = (control, expanded) => Reported.Text += "expanded " + expanded + ";";
         if (!IsPostBack)
             Combo.LoadItems(typeof(LorriFen.Web.Enumerations.AlignmentEnum));
@@ -25,6 +26,7 @@
 <form id="CallbacksForm" runat="server">
     <lf:LabelCheckBoxControl ID="Check" runat="server" LabelText="Check:" />
     <lf:LabelComboBoxControl ID="Combo" runat="server" LabelText="Combo:" />
+    <lf:LabelPasswordControl ID="Password" runat="server" LabelText="Password:" />
     <asp:PlaceHolder ID="PanelHolder" runat="server" />
     <asp:Label ID="Reported" runat="server" EnableViewState="false" />
 </form>

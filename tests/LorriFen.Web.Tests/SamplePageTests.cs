@@ -160,5 +160,15 @@ namespace LorriFen.Web.Tests
 
             Assert.Contains("<span id=\"Reported\">expanded True;</span>", site.Page);
         }
+
+        [Fact]
+        public void APasswordChangeCallsThePageCallback()
+        {
+            SampleSite.Install("Callbacks.aspx");
+            site.Get("Callbacks.aspx");
+            site.Post("Callbacks.aspx", "Password$TextBox", "secret7");
+
+            Assert.Contains("<span id=\"Reported\">password of 7;</span>", site.Page);
+        }
     }
 }

@@ -46,8 +46,7 @@ namespace LorriFen.Web.Controls
         
         #region Private Variables
         /// <summary>
-        /// Callers can set this, but nothing shown here invokes it; the TextChanged handler only
-        /// stores the value.
+        /// Callers can set this; the TextChanged handler stores the value and then invokes it.
         /// </summary>
         private OnTextChangedCallBack textChangedHandler;
         #endregion
@@ -72,12 +71,20 @@ namespace LorriFen.Web.Controls
             #region TextChanged(object sender, EventArgs e)
             /// <summary>
             /// Wired to the TextBox in FrameworkInitialize. It copies the typed text into the value
-            /// attribute; a password-mode box is otherwise rendered empty after a postback.
+            /// attribute; a password-mode box is otherwise rendered empty after a postback. Then it
+            /// tells the page.
             /// </summary>
             protected void TextChanged(object sender, EventArgs e)
             {
                 // store the value
                 this.StoreValue();
+
+                // If Has Text Changed Handler
+                if (this.HasTextChangedHandler)
+                {
+                    // Notify the page
+                    this.TextChangedHandler(this, this.Text);
+                }
             }
             #endregion
 
@@ -284,7 +291,7 @@ namespace LorriFen.Web.Controls
             /// </summary>
             public bool HasTextChangedHandler
             {
-                // True only when a callback has been assigned; nothing shown calls it.
+                // True only when a callback has been assigned; TextChanged then calls it.
                 get
                 {
                     // initial value
