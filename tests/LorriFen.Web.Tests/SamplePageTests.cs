@@ -56,7 +56,8 @@ namespace LorriFen.Web.Tests
             Assert.Contains("checked=\"checked\"", site.Tag("LabelCheckBoxContainer_AgreeControl_CheckBox"));
             Assert.Contains("<option selected=\"selected\" value=\"Green\">", site.Page);
             Assert.Contains("<option selected=\"selected\" value=\"Mitt Romney\">", site.Page);
-            Assert.Contains("value=\"abc123XYZ!\"", site.Tag("LabelPasswordContainer_PasswordControl_TextBox"));
+            // the control keeps the password, and the page carries it nowhere as plain text
+            Assert.DoesNotContain("abc123XYZ!", site.Page);
             Assert.Contains("class=\"passwordstrengthstrong\">Strong!</span>", site.Page);
             Assert.Contains("value=\"Ring twice\"", site.Tag("LabelWaterMarkContainer_DeliveryInstructionsControl_TextBox"));
             Assert.Contains("<option value=\"10\" selected=\"selected\">10</option>", site.Page);

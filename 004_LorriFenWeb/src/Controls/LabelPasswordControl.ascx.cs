@@ -70,9 +70,8 @@ namespace LorriFen.Web.Controls
             
             #region TextChanged(object sender, EventArgs e)
             /// <summary>
-            /// Wired to the TextBox in FrameworkInitialize. It copies the typed text into the value
-            /// attribute; a password-mode box is otherwise rendered empty after a postback. Then it
-            /// tells the page.
+            /// Wired to the TextBox in FrameworkInitialize. It keeps the typed text, since a
+            /// password-mode box is rendered empty after a postback, and tells the page.
             /// </summary>
             protected void TextChanged(object sender, EventArgs e)
             {
@@ -214,15 +213,12 @@ namespace LorriFen.Web.Controls
             
             #region StoreValue()
             /// <summary>
-            /// Attributes.Add puts the value in the rendered markup, so the text, the password
-            /// included, is sent to the browser in the page source.
+            /// Keeps the text in ViewState for GetPasswordValue, not in the box's value attribute,
+            /// where the page would carry the password as plain text.
             /// </summary>
             public void StoreValue()
             {
-                // keep the text in the value attribute
-                TextBox.Attributes.Add("value", this.Text);
-
-                // and in ViewState, for GetPasswordValue
+                // keep the text in ViewState, for GetPasswordValue
                 this.InternalPassword = this.Text;
             }
             #endregion
