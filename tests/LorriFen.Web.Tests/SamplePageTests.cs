@@ -171,5 +171,16 @@ namespace LorriFen.Web.Tests
 
             Assert.Contains("<span id=\"Reported\">password of 7;</span>", site.Page);
         }
+
+        [Fact]
+        public void TheStep3HandlerSizesThePagesTipPanelFromThePagesPanels()
+        {
+            SampleSite.Install("Panels.aspx");
+            site.Get("Panels.aspx");
+            site.Post("Panels.aspx", "Container2$CollapseButton.x", "4", "Container2$CollapseButton.y", "4");
+
+            // three of the four panels expanded: 16 + 3 * 12.8 + 4 + 3 * 1.2
+            Assert.Contains("height:62em", site.Tag("TipControlContainer_CollapsiblePanelMainPanel"));
+        }
     }
 }

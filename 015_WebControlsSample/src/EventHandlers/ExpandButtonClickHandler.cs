@@ -29,14 +29,17 @@ namespace WebControlsSample.EventHandlers
                 double containerPadding = 4;
                 int containerBorder = 4;
 
-                // Create a CollapsableControl
-                CollapsiblePanelControl ExampleContainer = new CollapsiblePanelControl();
-                // These panels are newly created here rather than taken from the page, so they
-                // show only their default Expanded state.
-                CollapsiblePanelControl Container2 = new CollapsiblePanelControl();
-                CollapsiblePanelControl Container3 = new CollapsiblePanelControl();
-                CollapsiblePanelControl Container4 = new CollapsiblePanelControl();
-                CollapsiblePanelControl TipControlContainer = new CollapsiblePanelControl();
+                // The controls beside the clicked CollapsableControl
+                System.Web.UI.Control container = ((System.Web.UI.Control) sender).NamingContainer;
+
+                // Find the page's CollapsableControls
+                CollapsiblePanelControl ExampleContainer = container.FindControl("ExampleContainer") as CollapsiblePanelControl;
+                // These panels are the page's own, so each shows its current Expanded state, and
+                // the height below is set on the page's TipControlContainer.
+                CollapsiblePanelControl Container2 = container.FindControl("Container2") as CollapsiblePanelControl;
+                CollapsiblePanelControl Container3 = container.FindControl("Container3") as CollapsiblePanelControl;
+                CollapsiblePanelControl Container4 = container.FindControl("Container4") as CollapsiblePanelControl;
+                CollapsiblePanelControl TipControlContainer = container.FindControl("TipControlContainer") as CollapsiblePanelControl;
 
                 // If this control is expanded, it is a full size control
                 if (ExampleContainer.Expanded)
