@@ -87,7 +87,7 @@ namespace LorriFen.Web.Controls
                     int hour = 0;
                     // Stays 0 when the value has no decimal part.
                     int minute = 0;
-                    // Morning by default; it switches to PM only for hours above 12.
+                    // Morning by default; it switches to PM for hours from 12.
                     TimeSelector.AmPmSpec ampm = TimeSelector.AmPmSpec.AM;
                     // Index of the decimal point in the formatted number; a value above 0 means a
                     // decimal part is present.
@@ -141,6 +141,11 @@ namespace LorriFen.Web.Controls
                         hour = hour - 12;
 
                         // this is a pm value
+                        ampm = TimeSelector.AmPmSpec.PM;
+                    }
+                    else if (hour == 12)
+                    {
+                        // noon
                         ampm = TimeSelector.AmPmSpec.PM;
                     }
 
