@@ -92,9 +92,8 @@ namespace LorriFen.Web.Controls
                     // Index of the decimal point in the formatted number; a value above 0 means a
                     // decimal part is present.
                     int pos = 0;
-                    // The default ToString follows the current culture; where the decimal
-                    // separator is not ".", no "." is found and the minutes are lost.
-                    string value = time.ToString();
+                    // Invariant culture gives a "." separator whatever the server culture is.
+                    string value = time.ToString(System.Globalization.CultureInfo.InvariantCulture);
                     // Holds the digits before the decimal point, or the whole string when there is
                     // none.
                     string hourString = "";

@@ -180,8 +180,8 @@ namespace LorriFen.Web.Util
                         // Now reassemble the hours and minutes back into a valid decimal
                         timeString = hours + "." + minutes;
 
-                        // Now we can parse this to a double
-                        timeValue = Convert.ToDouble(timeString);
+                        // Now we can parse this to a double, with "." as the separator
+                        timeValue = Convert.ToDouble(timeString, System.Globalization.CultureInfo.InvariantCulture);
 
                         // 12 o'clock starts its half of the day
                         if ((pmTime || amTime) && (timeValue >= 12) && (timeValue < 13))
