@@ -56,7 +56,8 @@ namespace LorriFen.Web.Tests
             Assert.Contains("checked=\"checked\"", site.Tag("LabelCheckBoxContainer_AgreeControl_CheckBox"));
             Assert.Contains("<option selected=\"selected\" value=\"Green\">", site.Page);
             Assert.Contains("<option selected=\"selected\" value=\"Mitt Romney\">", site.Page);
-            Assert.Contains("value=\"abc123XYZ!\"", site.Tag("LabelPasswordContainer_PasswordControl_TextBox"));
+            // the control keeps the password, and the page carries it nowhere as plain text
+            Assert.DoesNotContain("abc123XYZ!", site.Page);
             Assert.Contains("class=\"passwordstrengthstrong\">Strong!</span>", site.Page);
             Assert.Contains("value=\"Ring twice\"", site.Tag("LabelWaterMarkContainer_DeliveryInstructionsControl_TextBox"));
             Assert.Contains("<option value=\"10\" selected=\"selected\">10</option>", site.Page);
@@ -149,6 +150,37 @@ namespace LorriFen.Web.Tests
             site.Post("Callbacks.aspx", "__EVENTTARGET", "Combo$ComboBox", "Combo$ComboBox", "Vertical", "Check$RightCheckBox", "on");
 
             Assert.Contains("<span id=\"Reported\">selected Vertical;checked True;</span>", site.Page);
+        }
+
+        [Fact]
+        public void APanelWithNoContentCallsThePagesOwnHandler()
+        {
+            SampleSite.Install("Callbacks.aspx");
+            site.Get("Callbacks.aspx");
+            site.Post("Callbacks.aspx", "Panel$CollapseButton.x", "4", "Panel$CollapseButton.y", "4");
+
+            Assert.Contains("<span id=\"Reported\">expanded True;</span>", site.Page);
+        }
+
+        [Fact]
+        public void APasswordChangeCallsThePageCallback()
+        {
+            SampleSite.Install("Callbacks.aspx");
+            site.Get("Callbacks.aspx");
+            site.Post("Callbacks.aspx", "Password$TextBox", "secret7");
+
+            Assert.Contains("<span id=\"Reported\">password of 7;</span>", site.Page);
+        }
+
+        [Fact]
+        public void TheStep3HandlerSizesThePagesTipPanelFromThePagesPanels()
+        {
+            SampleSite.Install("Panels.aspx");
+            site.Get("Panels.aspx");
+            site.Post("Panels.aspx", "Container2$CollapseButton.x", "4", "Container2$CollapseButton.y", "4");
+
+            // three of the four panels expanded: 16 + 3 * 12.8 + 4 + 3 * 1.2
+            Assert.Contains("height:62em", site.Tag("TipControlContainer_CollapsiblePanelMainPanel"));
         }
     }
 }

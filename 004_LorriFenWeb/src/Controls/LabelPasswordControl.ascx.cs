@@ -46,8 +46,7 @@ namespace LorriFen.Web.Controls
         
         #region Private Variables
         /// <summary>
-        /// Callers can set this, but nothing shown here invokes it; the TextChanged handler only
-        /// stores the value.
+        /// Callers can set this; the TextChanged handler stores the value and then invokes it.
         /// </summary>
         private OnTextChangedCallBack textChangedHandler;
         #endregion
@@ -71,13 +70,20 @@ namespace LorriFen.Web.Controls
             
             #region TextChanged(object sender, EventArgs e)
             /// <summary>
-            /// Wired to the TextBox in FrameworkInitialize. It copies the typed text into the value
-            /// attribute; a password-mode box is otherwise rendered empty after a postback.
+            /// Wired to the TextBox in FrameworkInitialize. It keeps the typed text, since a
+            /// password-mode box is rendered empty after a postback, and tells the page.
             /// </summary>
             protected void TextChanged(object sender, EventArgs e)
             {
                 // store the value
                 this.StoreValue();
+
+                // If Has Text Changed Handler
+                if (this.HasTextChangedHandler)
+                {
+                    // Notify the page
+                    this.TextChangedHandler(this, this.Text);
+                }
             }
             #endregion
 
@@ -207,15 +213,12 @@ namespace LorriFen.Web.Controls
             
             #region StoreValue()
             /// <summary>
-            /// Attributes.Add puts the value in the rendered markup, so the text, the password
-            /// included, is sent to the browser in the page source.
+            /// Keeps the text in ViewState for GetPasswordValue, not in the box's value attribute,
+            /// where the page would carry the password as plain text.
             /// </summary>
             public void StoreValue()
             {
-                // keep the text in the value attribute
-                TextBox.Attributes.Add("value", this.Text);
-
-                // and in ViewState, for GetPasswordValue
+                // keep the text in ViewState, for GetPasswordValue
                 this.InternalPassword = this.Text;
             }
             #endregion
@@ -284,7 +287,7 @@ namespace LorriFen.Web.Controls
             /// </summary>
             public bool HasTextChangedHandler
             {
-                // True only when a callback has been assigned; nothing shown calls it.
+                // True only when a callback has been assigned; TextChanged then calls it.
                 get
                 {
                     // initial value

@@ -87,14 +87,13 @@ namespace LorriFen.Web.Controls
                     int hour = 0;
                     // Stays 0 when the value has no decimal part.
                     int minute = 0;
-                    // Morning by default; it switches to PM only for hours above 12.
+                    // Morning by default; it switches to PM for hours from 12.
                     TimeSelector.AmPmSpec ampm = TimeSelector.AmPmSpec.AM;
                     // Index of the decimal point in the formatted number; a value above 0 means a
                     // decimal part is present.
                     int pos = 0;
-                    // The default ToString follows the current culture; where the decimal
-                    // separator is not ".", no "." is found and the minutes are lost.
-                    string value = time.ToString();
+                    // Invariant culture gives a "." separator whatever the server culture is.
+                    string value = time.ToString(System.Globalization.CultureInfo.InvariantCulture);
                     // Holds the digits before the decimal point, or the whole string when there is
                     // none.
                     string hourString = "";
@@ -141,6 +140,11 @@ namespace LorriFen.Web.Controls
                         hour = hour - 12;
 
                         // this is a pm value
+                        ampm = TimeSelector.AmPmSpec.PM;
+                    }
+                    else if (hour == 12)
+                    {
+                        // noon
                         ampm = TimeSelector.AmPmSpec.PM;
                     }
 
