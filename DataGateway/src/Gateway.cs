@@ -185,7 +185,7 @@ namespace DataGateway
 			LobbyCollection _lobbyColl = new LobbyCollection();
 
 			ApplicationController appController = new ApplicationController();
-			LobbyCollection _unfilteredLobbyColl = appController.ControllerManager.LobbyController.FetchAll((Lobby)null);
+			LobbyCollection _unfilteredLobbyColl = appController.ControllerManager.LobbyController.FetchAll(null);
 
 			if (_unfilteredLobbyColl != null)
 			{
