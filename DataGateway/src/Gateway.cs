@@ -263,15 +263,15 @@ namespace DataGateway
 
 		public static bool SaveRoomTable(RoomTable roomTable)
 		{
-			bool isInserted = false;
+			bool isSaved = false;
 
 			if (roomTable != null)
 			{
 				ApplicationController appController = new ApplicationController();
-				isInserted = appController.ControllerManager.RoomTableController.Save(ref roomTable);
+				isSaved = appController.ControllerManager.RoomTableController.Save(ref roomTable);
 			}
 
-			return isInserted;
+			return isSaved;
 		}
 
 		// Public properties part
