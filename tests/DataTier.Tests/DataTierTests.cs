@@ -88,23 +88,23 @@ namespace DataTier.Tests
         [Fact]
         public void ConnectionInfoIsEncryptedDecryptedAndWrittenAsAppSettings()
         {
-            ConnectionInfo info = new ConnectionInfo("board") { DatabaseServer = "127.0.0.1", DatabaseName = "DorleNex", DatabaseUseName = "dorlenex", DatabasePassword = "secret", IncludeAppSettings = true };
+            ConnectionInfo info = new ConnectionInfo("board") { DatabaseServer = "127.0.0.1", DatabaseName = "DorleNex", DatabaseUserName = "dorlenex", DatabasePassword = "secret", IncludeAppSettings = true };
             Assert.True(info.EncryptConnectionInfo());
             Assert.Equal(CryptographyManager.EncryptString("secret", "board"), info.DatabasePasswordEncrypted);
             string text = info.ToString();
             Assert.StartsWith("<appSettings>", text);
             Assert.EndsWith("</appSettings>", text);
             Assert.Contains("  <add key=\"DatabaseServer\" value=\"" + info.DatabaseServerEncrypted + "\" />", text);
-            Assert.Contains("  <add key=\"DatabaseUserName\" value=\"" + info.DatabaseUseNameEncrypted + "\" />", text);
+            Assert.Contains("  <add key=\"DatabaseUserName\" value=\"" + info.DatabaseUserNameEncrypted + "\" />", text);
             Assert.Contains("<add key=\"IntegratedSecurity\"", text);
 
             ConnectionInfo read = new ConnectionInfo("board") { DatabaseServerEncrypted = info.DatabaseServerEncrypted, DatabaseNameEncrypted = info.DatabaseNameEncrypted,
-                DatabaseUseNameEncrypted = info.DatabaseUseNameEncrypted, DatabasePasswordEncrypted = info.DatabasePasswordEncrypted };
+                DatabaseUserNameEncrypted = info.DatabaseUserNameEncrypted, DatabasePasswordEncrypted = info.DatabasePasswordEncrypted };
             Assert.True(read.DecryptConnectionInfo());
-            Assert.Equal("127.0.0.1 DorleNex dorlenex secret", string.Join(" ", read.DatabaseServer, read.DatabaseName, read.DatabaseUseName, read.DatabasePassword));
+            Assert.Equal("127.0.0.1 DorleNex dorlenex secret", string.Join(" ", read.DatabaseServer, read.DatabaseName, read.DatabaseUserName, read.DatabasePassword));
 
             // Without a key nothing can be encrypted, and that is what it reports.
-            ConnectionInfo noKey = new ConnectionInfo(false) { DatabaseServer = "127.0.0.1", DatabaseName = "DorleNex", DatabaseUseName = "dorlenex", DatabasePassword = "secret" };
+            ConnectionInfo noKey = new ConnectionInfo(false) { DatabaseServer = "127.0.0.1", DatabaseName = "DorleNex", DatabaseUserName = "dorlenex", DatabasePassword = "secret" };
             Assert.False(noKey.EncryptConnectionInfo());
             Assert.False(new ConnectionInfo("board") { DatabaseServer = "127.0.0.1", IntegratedSecurity = true }.ValidateConnectionInfo(false));
         }

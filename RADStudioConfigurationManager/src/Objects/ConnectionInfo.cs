@@ -18,9 +18,9 @@ namespace RADStudioConfigurationManager.Objects {
         
         private string databaseServerEncrypted;
         
-        private string databaseUseName;
+        private string databaseUserName;
         
-        private string databaseUseNameEncrypted;
+        private string databaseUserNameEncrypted;
         
         private string databasePassword;
         
@@ -77,7 +77,7 @@ namespace RADStudioConfigurationManager.Objects {
                 // them in that case.
                 if (!IntegratedSecurity)
                 {
-                    DatabaseUseNameEncrypted = DorleNex.Shared.Util.CryptographyManager.EncryptString(DatabaseUseName
+                    DatabaseUserNameEncrypted = DorleNex.Shared.Util.CryptographyManager.EncryptString(DatabaseUserName
                                                                                                         , EncryptionKey);
                     DatabasePasswordEncrypted = DorleNex.Shared.Util.CryptographyManager.EncryptString(DatabasePassword
                                                                                                      , EncryptionKey);
@@ -103,7 +103,7 @@ namespace RADStudioConfigurationManager.Objects {
                                                                                 , EncryptionKey);
                 if (!IntegratedSecurity)
                 {
-                    DatabaseUseName = DorleNex.Shared.Util.CryptographyManager.DecryptString(DatabaseUseNameEncrypted
+                    DatabaseUserName = DorleNex.Shared.Util.CryptographyManager.DecryptString(DatabaseUserNameEncrypted
                                                                                         , EncryptionKey);
                     DatabasePassword = DorleNex.Shared.Util.CryptographyManager.DecryptString(DatabasePasswordEncrypted
                                                                                      , EncryptionKey);
@@ -227,7 +227,7 @@ namespace RADStudioConfigurationManager.Objects {
                 connectionString.Append(space);
                 connectionString.Append("value=");
                 connectionString.Append(doubleQuote);
-                connectionString.Append(DatabaseUseNameEncrypted);
+                connectionString.Append(DatabaseUserNameEncrypted);
                 connectionString.Append(doubleQuote);
                 connectionString.Append(" />");
                 connectionString.Append(Environment.NewLine);
@@ -265,7 +265,7 @@ namespace RADStudioConfigurationManager.Objects {
             bool result = false;
             bool databaseNameValid = false;
             bool databaseServerValid = false;
-            bool databaseUseNameValid = false;
+            bool databaseUserNameValid = false;
             bool databasePasswordValid = false;
             if (validateEncryptedValues)
             {
@@ -273,7 +273,7 @@ namespace RADStudioConfigurationManager.Objects {
                 databaseServerValid = (!string.IsNullOrEmpty(DatabaseServerEncrypted));
                 if (!IntegratedSecurity)
                 {
-                    databaseUseNameValid = (!string.IsNullOrEmpty(DatabaseUseNameEncrypted));
+                    databaseUserNameValid = (!string.IsNullOrEmpty(DatabaseUserNameEncrypted));
                     databasePasswordValid = (!string.IsNullOrEmpty(DatabasePasswordEncrypted));
                 }
             }
@@ -281,7 +281,7 @@ namespace RADStudioConfigurationManager.Objects {
             {
                 databaseNameValid = (!string.IsNullOrEmpty(DatabaseName));
                 databaseServerValid = (!string.IsNullOrEmpty(DatabaseServer));
-                databaseUseNameValid = (!string.IsNullOrEmpty(DatabaseUseName));
+                databaseUserNameValid = (!string.IsNullOrEmpty(DatabaseUserName));
                 databasePasswordValid = (!string.IsNullOrEmpty(DatabasePassword));
             }
             if (IntegratedSecurity)
@@ -290,7 +290,7 @@ namespace RADStudioConfigurationManager.Objects {
             }
             else
             {
-                result = (databaseNameValid && databaseServerValid && databaseUseNameValid && databasePasswordValid);
+                result = (databaseNameValid && databaseServerValid && databaseUserNameValid && databasePasswordValid);
             }
             return result;
         }
@@ -372,27 +372,27 @@ namespace RADStudioConfigurationManager.Objects {
             }
         }
         
-        public string DatabaseUseName
+        public string DatabaseUserName
         {
             get
             {
-                return this.databaseUseName;
+                return this.databaseUserName;
             }
             set
             {
-                this.databaseUseName = value;
+                this.databaseUserName = value;
             }
         }
         
-        public string DatabaseUseNameEncrypted
+        public string DatabaseUserNameEncrypted
         {
             get
             {
-                return this.databaseUseNameEncrypted;
+                return this.databaseUserNameEncrypted;
             }
             set
             {
-                this.databaseUseNameEncrypted = value;
+                this.databaseUserNameEncrypted = value;
             }
         }
 
