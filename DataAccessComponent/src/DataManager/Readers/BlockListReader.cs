@@ -16,7 +16,7 @@ namespace DataAccessComponent.DataManager.Readers
         {
             BlockList result = new BlockList();
             int blockDate = 0;
-            int Identity = 1;
+            int identity = 1;
             int contactID = 2;
             int emailAddress = 3;
             int phone = 4;
@@ -27,7 +27,7 @@ namespace DataAccessComponent.DataManager.Readers
             try
             {
 				result.BlockDate = DataHelper.ParseDate(dataRow.ItemArray[blockDate]);
-				result.UpdateIdentity(DataHelper.ParseInteger(dataRow.ItemArray[Identity], 0));
+				result.UpdateIdentity(DataHelper.ParseInteger(dataRow.ItemArray[identity], 0));
 				result.ContactID = DataHelper.ParseInteger(dataRow.ItemArray[contactID], 0);
 				result.EmailAddress = DataHelper.ParseString(dataRow.ItemArray[emailAddress]);
 				result.Phone = DataHelper.ParseString(dataRow.ItemArray[phone]);

@@ -15,7 +15,7 @@ namespace DataAccessComponent.DataManager.Readers
             // Define col index
             int allowEnginesColIndex = 0;
             int allowHumansColIndex = 1;
-            int filterSettingsIDColIndex = 2;
+            int filterIDColIndex = 2;
             int maxGameSecondsColIndex = 3;
             int maxRatingColIndex = 4;
             int minGameSecondsColIndex = 5;
@@ -36,7 +36,7 @@ namespace DataAccessComponent.DataManager.Readers
                 // Load object properties
                 filter.AllowEngines = DataHelper.ParseBoolean(dataRow.ItemArray[allowEnginesColIndex], false);
                 filter.AllowHumans = DataHelper.ParseBoolean(dataRow.ItemArray[allowHumansColIndex], false);
-                filter.UpdateIdentity(DataHelper.ParseInteger(dataRow.ItemArray[filterSettingsIDColIndex], 0));
+                filter.UpdateIdentity(DataHelper.ParseInteger(dataRow.ItemArray[filterIDColIndex], 0));
                 filter.MaxGameSeconds = DataHelper.ParseInteger(dataRow.ItemArray[maxGameSecondsColIndex], 0);
                 filter.MaxRating = DataHelper.ParseInteger(dataRow.ItemArray[maxRatingColIndex], 0);
                 filter.MinGameSeconds = DataHelper.ParseInteger(dataRow.ItemArray[minGameSecondsColIndex], 0);

@@ -32,7 +32,7 @@ namespace DataAccessComponent.DataManager.Readers
             const int passwordOrdinal = 6;
             const int playerIDOrdinal = 7;
             const int preferredClubIDOrdinal = 8;
-            const int preferredIncrementMoveIDOrdinal = 9;
+            const int preferredIncrementMoveOrdinal = 9;
             const int preferredLobbyIDOrdinal = 10;
             const int preferredMinuteGameOrdinal = 11;
             const int preferredMinutesOrdinal = 12;
@@ -54,7 +54,7 @@ namespace DataAccessComponent.DataManager.Readers
                 // The key is applied through UpdateIdentity rather than a property setter.
                 player.UpdateIdentity(DataHelper.ParseInteger(dataRow.ItemArray[playerIDOrdinal], 0));
                 player.PreferredClubID = DataHelper.ParseInteger(dataRow.ItemArray[preferredClubIDOrdinal], 0);
-                player.PreferredIncrementMove = DataHelper.ParseInteger(dataRow.ItemArray[preferredIncrementMoveIDOrdinal], 0);
+                player.PreferredIncrementMove = DataHelper.ParseInteger(dataRow.ItemArray[preferredIncrementMoveOrdinal], 0);
                 player.PreferredLobbyID = DataHelper.ParseInteger(dataRow.ItemArray[preferredLobbyIDOrdinal], 0);
                 player.PreferredMinuteGame = DataHelper.ParseInteger(dataRow.ItemArray[preferredMinuteGameOrdinal], 0);
                 player.PreferredMinutes = DataHelper.ParseInteger(dataRow.ItemArray[preferredMinutesOrdinal], 0);

@@ -19,7 +19,7 @@ namespace DataAccessComponent.DataManager.Readers
             int roomAdmin = 1;
             int roomID = 2;
             int identity = 3;
-            int TableID = 4;
+            int tableID = 4;
 
             // Any exception stops filling at that column and is swallowed, so a short or malformed
             // row yields a partly filled player rather than an error.
@@ -29,7 +29,7 @@ namespace DataAccessComponent.DataManager.Readers
 				result.RoomAdmin = DataHelper.ParseBoolean(dataRow.ItemArray[roomAdmin], false);
 				result.RoomID = DataHelper.ParseInteger(dataRow.ItemArray[roomID], 0);
 				result.UpdateIdentity(DataHelper.ParseInteger(dataRow.ItemArray[identity], 0));
-				result.TableID = DataHelper.ParseInteger(dataRow.ItemArray[TableID], 0);
+				result.TableID = DataHelper.ParseInteger(dataRow.ItemArray[tableID], 0);
             }
             catch
             {

@@ -11,7 +11,7 @@ namespace DataAccessComponent.DataManager.Readers
 
         /// <summary>
         /// Positional mapping, as in RoomTableReader. Indexes 0–8 must follow the procedure's
-        /// column order, with UpdateCounter at 7 before RoomName at 8.
+        /// column order, with RoomID at 7 before RoomName at 8.
         /// </summary>
         public static ObjectLibrary.BusinessObjects.Room Load(DataRow dataRow)
         {
@@ -24,7 +24,7 @@ namespace DataAccessComponent.DataManager.Readers
             int IsPrivateIndex = 4;
             int MaxRatingIndex = 5;
             int MinRatingIndex = 6;
-            int UpdateCounterIndex = 7;
+            int RoomIDIndex = 7;
             int RoomNameIndex = 8;
 
             // An exception leaves later fields at their defaults, and the room is still returned.
@@ -37,7 +37,7 @@ namespace DataAccessComponent.DataManager.Readers
                 room.IsPrivate = DataHelper.ParseBoolean(dataRow.ItemArray[IsPrivateIndex], false);
                 room.MaxRating = DataHelper.ParseInteger(dataRow.ItemArray[MaxRatingIndex], 0);
                 room.MinRating = DataHelper.ParseInteger(dataRow.ItemArray[MinRatingIndex], 0);
-                room.UpdateIdentity(DataHelper.ParseInteger(dataRow.ItemArray[UpdateCounterIndex], 0));
+                room.UpdateIdentity(DataHelper.ParseInteger(dataRow.ItemArray[RoomIDIndex], 0));
                 room.RoomName = DataHelper.ParseString(dataRow.ItemArray[RoomNameIndex]);
             }
             catch {}
@@ -58,8 +58,8 @@ namespace DataAccessComponent.DataManager.Readers
             {
                 foreach (DataRow dataRow in dataTable.Rows)
                 {
-                    ObjectLibrary.BusinessObjects.Room roomA = Load(dataRow);
-                    rooms.Add(roomA);
+                    ObjectLibrary.BusinessObjects.Room room = Load(dataRow);
+                    rooms.Add(room);
                 }
             }
             catch {}

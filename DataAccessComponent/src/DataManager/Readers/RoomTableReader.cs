@@ -17,8 +17,8 @@ namespace DataAccessComponent.DataManager.Readers
             ObjectLibrary.BusinessObjects.RoomTable roomTable = new ObjectLibrary.BusinessObjects.RoomTable();
 
             // These positions must match the column order the stored procedure returns.
-            // UpdateCounter sits at 16, between RoomID and SeatOpen, so the list is not
-            // alphabetical. Moving a column on either side shifts every later field.
+            // RoomTableID sits at 16, between RoomID and SeatOpen. Moving a column on either side
+            // shifts every later field.
             int ActiveIndex = 0;
             int AutoGenerateIndex = 1;
             int BlackPlayerIDIndex = 2;
@@ -35,7 +35,7 @@ namespace DataAccessComponent.DataManager.Readers
             int NumberIndex = 13;
             int PlayerWaitingIndex = 14;
             int RoomIDIndex = 15;
-            int UpdateCounterIndex = 16;
+            int RoomTableIDIndex = 16;
             int SeatOpenIndex = 17;
             int TimeControlIDIndex = 18;
             int WhiteOnTopIndex = 19;
@@ -63,7 +63,7 @@ namespace DataAccessComponent.DataManager.Readers
                 roomTable.Number = DataHelper.ParseInteger(dataRow.ItemArray[NumberIndex], 0);
                 roomTable.PlayerWaiting = DataHelper.ParseBoolean(dataRow.ItemArray[PlayerWaitingIndex], false);
                 roomTable.RoomID = DataHelper.ParseInteger(dataRow.ItemArray[RoomIDIndex], 0);
-                roomTable.UpdateIdentity(DataHelper.ParseInteger(dataRow.ItemArray[UpdateCounterIndex], 0));
+                roomTable.UpdateIdentity(DataHelper.ParseInteger(dataRow.ItemArray[RoomTableIDIndex], 0));
                 roomTable.SeatOpen = DataHelper.ParseBoolean(dataRow.ItemArray[SeatOpenIndex], false);
                 roomTable.TimeControlID = DataHelper.ParseInteger(dataRow.ItemArray[TimeControlIDIndex], 0);
                 roomTable.WhiteOnTop = DataHelper.ParseBoolean(dataRow.ItemArray[WhiteOnTopIndex], false);
@@ -88,8 +88,8 @@ namespace DataAccessComponent.DataManager.Readers
             {
                 foreach (DataRow dataRow in dataTable.Rows)
                 {
-                    ObjectLibrary.BusinessObjects.RoomTable roomTableA = Load(dataRow);
-                    roomTables.Add(roomTableA);
+                    ObjectLibrary.BusinessObjects.RoomTable roomTable = Load(dataRow);
+                    roomTables.Add(roomTable);
                 }
             }
             catch {}
