@@ -83,7 +83,7 @@ namespace DataAccessComponent.DataManager
         /// </summary>
         public BlockList FindBlockList(FindBlockListStoredProcedure findBlockListProc, DataConnector databaseConnector)
         {
-            BlockList BlockList = null;
+            BlockList blockList = null;
             
             if ((databaseConnector != null) && (databaseConnector.Connected))
             {
@@ -93,14 +93,14 @@ namespace DataAccessComponent.DataManager
                     DataRow dr = this.DataHelper.ReturnFirstRow(ds);
                     if (dr != null)
                     {
-                        BlockList = DataAccessComponent.DataManager.Readers.BlockListReader.Load(dr);
+                        blockList = DataAccessComponent.DataManager.Readers.BlockListReader.Load(dr);
                     }
 
                 }
             }
 
 
-            return BlockList;
+            return blockList;
         }
 
         /// <summary>

@@ -76,7 +76,7 @@ namespace DataAccessComponent.DataManager
             DataAccessComponent.StoredProcedureManager.FetchProcedures.FetchAllClubsStoredProcedure fetchAllClubsProc, 
             DataConnector databaseConnector)
         {
-            ClubCollection ClubCollection = null;
+            ClubCollection clubCollection = null;
 
             if (databaseConnector != null && databaseConnector.Connected)
             {
@@ -90,12 +90,12 @@ namespace DataAccessComponent.DataManager
                     if (dataTable != null)
                     {
                         // Load the DataSet to the ClubCollection
-                        ClubCollection = ClubReader.LoadCollection(dataTable);
+                        clubCollection = ClubReader.LoadCollection(dataTable);
                     }
                 }
             }
 
-            return ClubCollection;
+            return clubCollection;
         }
 
         #endregion FetchAllClubs
@@ -151,14 +151,14 @@ namespace DataAccessComponent.DataManager
         /// </summary>
         public int InsertClub(DataAccessComponent.StoredProcedureManager.InsertProcedures.InsertClubStoredProcedure insertClubProc, DataConnector databaseConnector)
 		{
-			int recordsAffected = -1;	
+			int newClubID = -1;	
 			
 			if (databaseConnector != null && databaseConnector.Connected)
 			{
-                recordsAffected = this.DataHelper.InsertRecord(insertClubProc, databaseConnector);
+                newClubID = this.DataHelper.InsertRecord(insertClubProc, databaseConnector);
 			}
 			
-			return recordsAffected;
+			return newClubID;
 		}
 
 		#endregion Insert

@@ -77,7 +77,7 @@ namespace DataAccessComponent.DataManager
             DataAccessComponent.StoredProcedureManager.FetchProcedures.FetchAllEngineRoomsStoredProcedure fetchAllEngineRoomsProc, 
             DataConnector databaseConnector)
         {
-            EngineRoomCollection EngineRoomCollection = null;
+            EngineRoomCollection engineRoomCollection = null;
 
             if (databaseConnector != null && databaseConnector.Connected)
             {
@@ -91,12 +91,12 @@ namespace DataAccessComponent.DataManager
                     if (dataTable != null)
                     {
                         // Load the DataSet to the EngineRoomCollection
-                        EngineRoomCollection = EngineRoomReader.LoadCollection(dataTable);
+                        engineRoomCollection = EngineRoomReader.LoadCollection(dataTable);
                     }
                 }
             }
 
-            return EngineRoomCollection;
+            return engineRoomCollection;
         }
 
         #endregion FetchAllEngineRooms
@@ -147,19 +147,19 @@ namespace DataAccessComponent.DataManager
 		#region Insert
 
         /// <summary>
-        /// Returns -1 when the connector is null or not connected; otherwise whatever count the
-        /// helper reports.
+        /// Returns -1 when the connector is null or not connected; otherwise the new id the helper
+        /// reports.
         /// </summary>
         public int InsertEngineRoom(DataAccessComponent.StoredProcedureManager.InsertProcedures.InsertEngineRoomStoredProcedure insertEngineRoomProc, DataConnector databaseConnector)
 		{
-			int recordsAffected = -1;	
+			int newEngineRoomID = -1;	
 			
 			if (databaseConnector != null && databaseConnector.Connected)
 			{
-                recordsAffected = this.DataHelper.InsertRecord(insertEngineRoomProc, databaseConnector);
+                newEngineRoomID = this.DataHelper.InsertRecord(insertEngineRoomProc, databaseConnector);
 			}
 			
-			return recordsAffected;
+			return newEngineRoomID;
 		}
 
 		#endregion Insert

@@ -124,13 +124,11 @@ namespace DataAccessComponent.DataManager
             DataConnector databaseConnector)
         {
             // Returns -1 when not connected. Otherwise the return value is the result of
-            // InsertRecord cast to int.
+            // InsertRecord.
             int	result	=	-1;
             if (null != databaseConnector && databaseConnector.Connected == true)
             {
-                // The explicit cast throws if InsertRecord returns something that is not a boxed
-                // int, such as null.
-                result = (int) DataHelper.InsertRecord(insertFilterProc, databaseConnector);
+                result = DataHelper.InsertRecord(insertFilterProc, databaseConnector);
             }
 			
             return result;

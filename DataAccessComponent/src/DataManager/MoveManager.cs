@@ -85,7 +85,7 @@ namespace DataAccessComponent.DataManager
         /// </summary>
         public Move FindMove(FindMoveStoredProcedure findMoveProc, DataConnector databaseConnector)
         {
-            Move Move = null;
+            Move move = null;
             
             if ((databaseConnector != null) && (databaseConnector.Connected))
             {
@@ -95,14 +95,14 @@ namespace DataAccessComponent.DataManager
                     DataRow dr = this.DataHelper.ReturnFirstRow(ds);
                     if (dr != null)
                     {
-                        Move = DataAccessComponent.DataManager.Readers.MoveReader.Load(dr);
+                        move = DataAccessComponent.DataManager.Readers.MoveReader.Load(dr);
                     }
 
                 }
             }
 
 
-            return Move;
+            return move;
         }
 
         /// <summary>

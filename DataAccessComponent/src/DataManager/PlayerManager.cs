@@ -36,14 +36,14 @@ namespace DataAccessComponent.DataManager
         /// </summary>
         public bool DeletePlayer(DeletePlayerStoredProcedure deletePlayerProc, DataConnector databaseConnector)
         {
-            bool found = false;
+            bool deleted = false;
 
             if ((databaseConnector != null) && (databaseConnector.Connected == true))
             {
-                found = this.DataHelper.DeleteRecord(deletePlayerProc, databaseConnector);
+                deleted = this.DataHelper.DeleteRecord(deletePlayerProc, databaseConnector);
             }
 
-            return found;
+            return deleted;
         }
 
 
@@ -128,14 +128,14 @@ namespace DataAccessComponent.DataManager
         /// </summary>
         public bool UpdatePlayer(UpdatePlayerStoredProcedure updatePlayerProc, DataConnector databaseConnector)
         {
-            bool changeCounted = false;
+            bool updated = false;
 
             if ((databaseConnector != null) && (databaseConnector.Connected == true))
             {
-                changeCounted = this.DataHelper.UpdateRecord(updatePlayerProc, databaseConnector);
+                updated = this.DataHelper.UpdateRecord(updatePlayerProc, databaseConnector);
             }
 
-            return changeCounted;
+            return updated;
         }
 
         #endregion Public Methods
