@@ -15,11 +15,10 @@ namespace DataAccessComponent.DataManager
         internal static SqlParameter[] CreateSqlParameters(string parameterName, object parameterValue)
         {
 
-            SqlParameter[] sqlParameter= new SqlParameter[1];
-            SqlParameter sqlParam = new SqlParameter(parameterName,parameterValue);
-            sqlParameter[0] = sqlParam;
+            SqlParameter[] sqlParameters= new SqlParameter[1];
+            sqlParameters[0] = new SqlParameter(parameterName,parameterValue);
 
-            return sqlParameter;
+            return sqlParameters;
 
         }
 
@@ -31,11 +30,9 @@ namespace DataAccessComponent.DataManager
         {
 
             SqlParameter[] sqlParameters= new SqlParameter[2];
-            SqlParameter sqlParameter = new SqlParameter(parameterName,parameterValue);
-            sqlParameters[0] = sqlParameter;
+            sqlParameters[0] = new SqlParameter(parameterName,parameterValue);
 
-            SqlParameter sqlParameter2 = new SqlParameter(parameterName2,parameterValue2);
-            sqlParameters[1] = sqlParameter2;
+            sqlParameters[1] = new SqlParameter(parameterName2,parameterValue2);
 
             return sqlParameters;
 

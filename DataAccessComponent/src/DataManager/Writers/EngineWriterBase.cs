@@ -67,16 +67,16 @@ namespace DataAccessComponent.DataManager.Writers
 		// DO NOT DELETE
 		public static FindEngineStoredProcedure CreateFindEngineStoredProcedure(Engine engine)
 		{
-			FindEngineStoredProcedure fetchStoredProcedure = null;
+			FindEngineStoredProcedure findStoredProcedure = null;
 
 			if (engine != null)
 			{
-				fetchStoredProcedure = new FindEngineStoredProcedure();
+				findStoredProcedure = new FindEngineStoredProcedure();
 
-				fetchStoredProcedure.Parameters = CreatePrimaryKeyParameter(engine);
+				findStoredProcedure.Parameters = CreatePrimaryKeyParameter(engine);
 			}
 
-			return fetchStoredProcedure;
+			return findStoredProcedure;
 		}
 
 		#endregion	

@@ -231,12 +231,12 @@ namespace DataAccessComponent.DataManager.Writers
 		/// </summary>
 		public static DataAccessComponent.StoredProcedureManager.FetchProcedures.FetchAllFiltersStoredProcedure CreateFetchAllFiltersStoredProcedure(ObjectLibrary.BusinessObjects.Filter filter)
 		{
-			DataAccessComponent.StoredProcedureManager.FetchProcedures.FetchAllFiltersStoredProcedure findFilterStoredProcedure = null;
+			DataAccessComponent.StoredProcedureManager.FetchProcedures.FetchAllFiltersStoredProcedure fetchAllFiltersStoredProcedure = null;
 			
 			//Create Procedure
-			findFilterStoredProcedure = new DataAccessComponent.StoredProcedureManager.FetchProcedures.FetchAllFiltersStoredProcedure();
+			fetchAllFiltersStoredProcedure = new DataAccessComponent.StoredProcedureManager.FetchProcedures.FetchAllFiltersStoredProcedure();
 
-			return findFilterStoredProcedure;
+			return fetchAllFiltersStoredProcedure;
 		}
 
 		#endregion CreateFetchAllFiltersStoredProcedure

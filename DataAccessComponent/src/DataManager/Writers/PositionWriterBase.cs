@@ -69,16 +69,16 @@ namespace DataAccessComponent.DataManager.Writers
 		{
 			// This stays null for a null position, so callers must test the result before using
 			// it.
-			FindPositionStoredProcedure fetchStoredProcedure = null;
+			FindPositionStoredProcedure findStoredProcedure = null;
 
 			if (position != null)
 			{
-				fetchStoredProcedure = new FindPositionStoredProcedure();
+				findStoredProcedure = new FindPositionStoredProcedure();
 
-				fetchStoredProcedure.Parameters = CreatePrimaryKeyParameter(position);
+				findStoredProcedure.Parameters = CreatePrimaryKeyParameter(position);
 			}
 
-			return fetchStoredProcedure;
+			return findStoredProcedure;
 		}
 
 		#endregion	

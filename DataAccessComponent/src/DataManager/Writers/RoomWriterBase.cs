@@ -200,12 +200,12 @@ namespace DataAccessComponent.DataManager.Writers
 		/// </summary>
 		public static DataAccessComponent.StoredProcedureManager.FetchProcedures.FetchAllRoomsStoredProcedure CreateFetchAllRoomsStoredProcedure(ObjectLibrary.BusinessObjects.Room room)
 		{
-			DataAccessComponent.StoredProcedureManager.FetchProcedures.FetchAllRoomsStoredProcedure findRoomStoredProcedure = null;
+			DataAccessComponent.StoredProcedureManager.FetchProcedures.FetchAllRoomsStoredProcedure fetchAllRoomsStoredProcedure = null;
 			
 			//Create Procedure
-			findRoomStoredProcedure = new DataAccessComponent.StoredProcedureManager.FetchProcedures.FetchAllRoomsStoredProcedure();
+			fetchAllRoomsStoredProcedure = new DataAccessComponent.StoredProcedureManager.FetchProcedures.FetchAllRoomsStoredProcedure();
 
-			return findRoomStoredProcedure;
+			return fetchAllRoomsStoredProcedure;
 		}
 
 		#endregion CreateFetchAllRoomsStoredProcedure
