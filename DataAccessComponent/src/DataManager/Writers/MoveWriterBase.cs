@@ -77,10 +77,9 @@ namespace DataAccessComponent.DataManager.Writers
 				param = new SqlParameter("@EndPieceLocation", move.EndPieceLocation);
 				parameters[3] = param;
 
-				// The type is set explicitly so the value is sent as smalldatetime. That type
-				// cannot hold dates before 1900-01-01, so earlier values are stored as 1900-01-01;
-				// an unset DateTime of 0001-01-01 is one example. SQL Server also rounds
-				// smalldatetime to the minute, so 10:15:40 is stored as 10:16.
+				// The type is set explicitly as smalldatetime. That type cannot hold dates before
+				// 1900-01-01, so earlier values are stored as 1900-01-01; an unset DateTime of
+				// 0001-01-01 is one example.
 				param = new SqlParameter("@MoveTime", SqlDbType.SmallDateTime);
 
 				if(move.MoveTime.Year < 1900) 

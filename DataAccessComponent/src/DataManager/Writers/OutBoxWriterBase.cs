@@ -72,8 +72,7 @@ namespace DataAccessComponent.DataManager.Writers
 
                     // SmallDateTime cannot hold dates before 1900-01-01, so earlier values are
                     // replaced with that date. For example, an unset DateTime (year 1) is sent as
-                    // 1900-01-01 00:00. SQL Server also rounds smalldatetime to the minute, so
-                    // seconds are not kept.
+                    // 1900-01-01 00:00.
                     parameter = new SqlParameter("@SendTime", SqlDbType.SmallDateTime);
                     if (outBox.SendTime.Year < 1900)
                     {

@@ -9,7 +9,7 @@ namespace DataAccessComponent.StoredProcedureManager.FetchProcedures
     }
     private void Init()
     {
-      // Must match the stored procedure name in the database exactly, or SQL Server rejects the
+      // Must match the stored procedure name in the database exactly, or the database rejects the
       // call.
       this.ProcedureName = "BlockList_Find";
       this.TableName     = "BlockList";

@@ -10,7 +10,7 @@ namespace DataAccessComponent.StoredProcedureManager.UpdateProcedures
     }
     private void Init()
     {
-      // Must match the stored procedure name in the database exactly, or SQL Server rejects the
+      // Must match the stored procedure name in the database exactly, or the database rejects the
       // call.
       this.ProcedureName = "OutBox_Update";
       this.TableName     = "OutBox";
