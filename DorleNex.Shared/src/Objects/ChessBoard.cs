@@ -164,7 +164,7 @@ namespace DorleNex.Shared.Objects
         }
         /// <summary>
         /// Only two-character IDs are accepted, a letter and then a digit, with the letter in
-        /// either case. Here rank holds the column taken from the letter. "e2" gives rank 5, row 2,
+        /// either case. The letter gives the column. "e2" gives column 5, row 2,
         /// index (2-1)*8 + (5-1) = 12. An unknown letter gives -9 and fails the check. Row 0 or 9
         /// gives -8 or 64, which FindBoardSquare rejects.
         /// </summary>
@@ -172,15 +172,15 @@ namespace DorleNex.Shared.Objects
             int result = -1;
             string letter = "";
             string number = "";
-            int rank = 0;
+            int column = 0;
             int row = 0;
             if ((TextHelper.Exists(boardSquareID)) && (boardSquareID.Length == 2)) {
                 letter = boardSquareID.Substring(0, 1);
                 number = boardSquareID.Substring(1);
-                rank = this.GetRankForLetter(letter);
+                column = this.GetColumnForLetter(letter);
                 row = NumericHelper.ParseInteger(number, -1, -1);
-                if ((rank >= 0) && (row >= 0)) {
-                    result = ((row - 1) * 8) + (rank - 1);
+                if ((column >= 0) && (row >= 0)) {
+                    result = ((row - 1) * 8) + (column - 1);
                 }
             }
             return result;
@@ -225,9 +225,9 @@ namespace DorleNex.Shared.Objects
         /// <summary>
         /// Unknown input gives -9, which callers treat as not found through their &gt;= 0 test.
         /// </summary>
-        private int GetRankForLetter(string rankString) {
+        private int GetColumnForLetter(string letter) {
             int result = -9;
-            switch (rankString) {
+            switch (letter) {
                 case "A":
                 case "a":
                     result = 1;
