@@ -76,13 +76,13 @@ namespace DorleNex.Shared.Util {
         public static bool IsEqual(string sourceString, string sourceString2, bool textMustExist = true,
                                    bool caseMustMatch = false) {
             bool isEqual = false;
-            bool eitherNotIsNull = false;
+            bool eitherIsNullOrEmpty = false;
             int stringCompareResult = 0;
 
             if (textMustExist) {
-                eitherNotIsNull = !TextHelper.Exists(sourceString, sourceString2);
+                eitherIsNullOrEmpty = !TextHelper.Exists(sourceString, sourceString2);
             }
-            if (!eitherNotIsNull) {
+            if (!eitherIsNullOrEmpty) {
                 // compare the two
                 if (caseMustMatch) {
                     stringCompareResult = string.Compare(sourceString, sourceString2, false);
