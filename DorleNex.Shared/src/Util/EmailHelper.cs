@@ -79,7 +79,7 @@ namespace DorleNex.Shared.Util {
                     File.Copy(imagePath, newImageFileName);
                 }
 
-                string fromName = "support@mail.example";
+                string fromAddress = "support@mail.example";
                 string userName = ReadAppSetting("MailUserName");
                 string password = ReadAppSetting("MailPassword");
                 string mailServer = ReadAppSetting("MailServer");
@@ -91,7 +91,7 @@ namespace DorleNex.Shared.Util {
                 mail.IsBodyHtml = true;
                 mail.Subject = subject;
                 mail.To.Add(emailAddress);
-                mail.From = new MailAddress(fromName);
+                mail.From = new MailAddress(fromAddress);
 
                 if (File.Exists(newImageFileName)) {
                     // the content id is the copied file name without dots
