@@ -26,7 +26,7 @@ namespace DorleNex.ServerApps.Host
         /// <summary>
         /// Constructs both services, hands them the server's message delegate and opens each one.
         /// </summary>
-        public static ServiceHost[] Start(Server server)
+        public static ServiceHost[] Start(ServerMessageCallBack server)
         {
             ChessManagerService chessManagerService = new ChessManagerService();
             chessManagerService.Server = server;
@@ -42,7 +42,7 @@ namespace DorleNex.ServerApps.Host
             };
         }
 
-        private static ServiceHost Open(object service, Type contract, string addressSetting, Server server)
+        private static ServiceHost Open(object service, Type contract, string addressSetting, ServerMessageCallBack server)
         {
             string address = ConfigurationHelper.ReadAppSetting(addressSetting);
             ServiceHost host = new ServiceHost(service);

@@ -24,7 +24,7 @@ namespace DorleNex.ServerApps.Services.ChessManagerService
         private List<MatchManager> matchesInProgress;
         private List<Engine> registeredEngines;
         private List<RegisteredClient> registeredClients;
-        private Shared.Delegates.Server server;
+        private Shared.Delegates.ServerMessageCallBack server;
 
         #endregion Fields 
 
@@ -721,7 +721,7 @@ namespace DorleNex.ServerApps.Services.ChessManagerService
         /// Gets or sets the server.
         /// </summary>
         /// <value>The server.</value>
-        public Shared.Delegates.Server Server
+        public Shared.Delegates.ServerMessageCallBack Server
         {
             get { return server; }
             set { server = value; }

@@ -26,7 +26,7 @@ namespace DorleNex.ServerApps.Services.NotificationService
         private List<RegisteredClient> registeredClients;
         // the single instance takes calls on many threads at once, so every use of the list holds this lock
         private readonly object registeredClientsLock = new object();
-        private Server server;
+        private ServerMessageCallBack server;
 
         #endregion
 
@@ -369,7 +369,7 @@ namespace DorleNex.ServerApps.Services.NotificationService
             }
         }
 
-        public Server Server
+        public ServerMessageCallBack Server
         {
             get { return server; }
             set { server = value; }
