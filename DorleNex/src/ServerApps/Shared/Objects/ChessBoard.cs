@@ -152,7 +152,7 @@ namespace DorleNex.ServerApps.Shared.Objects
                 int boardSquareIndex = this.FindBoardSquareIndex(boardSquareID);
                 if (boardSquareIndex >=0 && boardSquareIndex < this.BoardSquares.Count)
                 {
-                  boardSquare = (BoardSquare)this.BoardSquares[boardSquareIndex];
+                  boardSquare = this.BoardSquares[boardSquareIndex];
                 }
             }
             return boardSquare;
@@ -168,18 +168,18 @@ namespace DorleNex.ServerApps.Shared.Objects
           string letterPart = "";
           string numberPart = "";
 
-          int rank = 0;
+          int column = 0;
           int squareNumber = 0;
           if (TextHelper.Exists(boardSquareID) && boardSquareID.Length ==2 )
           {
             letterPart = boardSquareID.Substring(0, 1);
             numberPart = boardSquareID.Substring(1);
-            rank = this.GetRankForLetter(letterPart);
+            column = this.GetColumnForLetter(letterPart);
             squareNumber = NumericHelper.ParseInteger(numberPart, -1, -1);
             //don't forget to subtract one since the array is zero based
-            if (rank >=0 && squareNumber >=0)
+            if (column >=0 && squareNumber >=0)
             {
-              index = ((squareNumber - 1) * 8) + (rank - 1);
+              index = ((squareNumber - 1) * 8) + (column - 1);
             }
           }
           return index;
@@ -227,45 +227,45 @@ namespace DorleNex.ServerApps.Shared.Objects
         /// Returns 1-8 for A-H in either case, which is the column number. Any other string keeps
         /// -9, and the caller's &gt;= 0 check rejects it.
         /// </summary>
-        private int GetRankForLetter(string rankString)
+        private int GetColumnForLetter(string letter)
         {
           //0 is not valid so -9 means not set
-          int rank = -9;
-          switch (rankString) {
+          int column = -9;
+          switch (letter) {
                 case "A":
                 case "a":
-                    rank = 1;
+                    column = 1;
                     break;
                 case "B":
                 case "b":
-                    rank = 2;
+                    column = 2;
                     break;
                 case "C":
                 case "c":
-                    rank = 3;
+                    column = 3;
                     break;
                 case "D":
                 case "d":
-                    rank = 4;
+                    column = 4;
                     break;
                 case "E":
                 case "e":
-                    rank = 5;
+                    column = 5;
                     break;
                 case "F":
                 case "f":
-                    rank = 6;
+                    column = 6;
                     break;
                 case "G":
                 case "g":
-                    rank = 7;
+                    column = 7;
                     break;
                 case "H":
                 case "h":
-                    rank = 8;
+                    column = 8;
                     break;
               }
-            return rank;
+            return column;
         }
 
         /// <summary>
