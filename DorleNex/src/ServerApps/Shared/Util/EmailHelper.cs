@@ -21,7 +21,7 @@ namespace DorleNex.ServerApps.Shared.Util
       bool successfullySent = false;
       try
       {
-        string userName = "Chess Server Support Team";
+        string supportName = "Chess Server Support Team";
         string supportAddress = "support@mailhost.example";
         string mailUserName = ReadAppSetting("MailUserName");
         string mailPassword = ReadAppSetting("MailPassword");
@@ -32,7 +32,7 @@ namespace DorleNex.ServerApps.Shared.Util
         message.Body = body;
         message.Subject = subject;
         message.To.Add(emailAddress);
-        message.From = new MailAddress(supportAddress, userName);
+        message.From = new MailAddress(supportAddress, supportName);
         NetworkCredential credentials = new NetworkCredential(mailUserName,
                                                               mailPassword);
         //UsesCredentials is always True cause we use authentication
@@ -79,7 +79,7 @@ namespace DorleNex.ServerApps.Shared.Util
           newFileName = Guid.NewGuid().ToString() + ".png";//always use PNG online for confirm email
           File.Copy(imagePath, newFileName);
         }
-        string userName = "support@mailhost.example";
+        string supportAddress = "support@mailhost.example";
         string mailUserName = ReadAppSetting("MailUserName");
         string mailPassword = ReadAppSetting("MailPassword");
         string mailServer = ReadAppSetting("MailServer");
@@ -92,7 +92,7 @@ namespace DorleNex.ServerApps.Shared.Util
         message.IsBodyHtml = true;
         message.Subject = subject;
         message.To.Add(emailAddress);
-        message.From = new MailAddress(userName);
+        message.From = new MailAddress(supportAddress);
         // If imagePath does not exist, newFileName stays unset, this check fails, and the mail
         // goes out with no image.
         if (File.Exists(newFileName))
