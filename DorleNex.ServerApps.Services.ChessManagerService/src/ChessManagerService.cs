@@ -350,7 +350,7 @@ namespace DorleNex.ServerApps.Services.ChessManagerService
                 newPlayer.Password = password;
                 newPlayer.EmailAddress = emailAddress;
                 newPlayer.HumanPlayer = !createAsEngine;
-                int id = Gateway.InsertPlayer(newPlayer);
+                Gateway.InsertPlayer(newPlayer);
             }
 
             return newPlayer;
@@ -417,23 +417,23 @@ namespace DorleNex.ServerApps.Services.ChessManagerService
         /// <returns>Returns the Position.</returns>
         public Position PieceMoved(ChessMatch chessMatch, Player player, Position startPosition, Move move)
         {
-            Position foundPecePosition = null;
+            Position newPosition = null;
 
             if (startPosition != null)
             {
-                foundPecePosition = new DorleNex.Shared.Util.MoveManager(startPosition).ApplyMove(move);
+                newPosition = new DorleNex.Shared.Util.MoveManager(startPosition).ApplyMove(move);
             }
 
-            if ((foundPecePosition != null) && (chessMatch != null))
+            if ((newPosition != null) && (chessMatch != null))
             {
                 MatchManager manager = FindMatchManager(chessMatch.TableID);
                 if (manager != null)
                 {
-                    manager.Match.CurrentPosition = foundPecePosition;
+                    manager.Match.CurrentPosition = newPosition;
                 }
             }
 
-            return foundPecePosition;
+            return newPosition;
         }
 
         /// <summary>
@@ -568,8 +568,7 @@ namespace DorleNex.ServerApps.Services.ChessManagerService
                 if (updateWasSuccessful)
                 {
                     chessMatch = new ChessMatch();
-                    int tControlID = rTable.TimeControlID;
-                    chessMatch.TimeControl = Gateway.FindTimeControl(tControlID);
+                    chessMatch.TimeControl = Gateway.FindTimeControl(rTable.TimeControlID);
                     chessMatch.TableID = tableID;
                     // a new match manager is kept in MatchesInProgress by FindOrCreateMatchManager
                     FindOrCreateMatchManager(chessMatch);
@@ -606,8 +605,7 @@ namespace DorleNex.ServerApps.Services.ChessManagerService
                 if (updateWasSuccessful)
                 {
                     chessMatch = new ChessMatch();
-                    int tControlID = rTable.TimeControlID;
-                    chessMatch.TimeControl = Gateway.FindTimeControl(tControlID);
+                    chessMatch.TimeControl = Gateway.FindTimeControl(rTable.TimeControlID);
                     chessMatch.TableID = tableID;
                     // a new match manager is kept in MatchesInProgress by FindOrCreateMatchManager
                     FindOrCreateMatchManager(chessMatch);
