@@ -379,13 +379,12 @@ namespace LorriFen.Web.Controls
                     this.ViewState["Expanded"] = value;
 
                     // locals
-                    bool expand = value;
                     // Page.ClientScript is used below, so this setter needs the control to be on a
                     // page. The image names must be registered as web resources in this assembly.
                     string imageUrl = string.Empty;
 
                     // If expanding
-                    if (expand == true)
+                    if (value == true)
                     {
                         // Set the height
                         Height = ExpandedHeight;

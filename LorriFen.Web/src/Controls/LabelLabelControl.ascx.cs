@@ -5,12 +5,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using System.Web.UI;
-
-// for using the Attributes of the year
-
-// use this in place of Page
-using System.Web.UI;
 
 // name spaces
 using LorriFen.Web.Util;
@@ -314,7 +308,7 @@ namespace LorriFen.Web.Controls
                 get
                 {
                     // initial value
-                    Unit labelWidth = (Unit) 0;
+                    Unit labelWidth = 0;
 
                     // if the Label control exists
                     if (this.Label != null)
@@ -455,7 +449,7 @@ namespace LorriFen.Web.Controls
                 get
                 {
                     // initial value
-                    Unit valueLabelWidth = (Unit) 0;
+                    Unit valueLabelWidth = 0;
 
                     // if the Label control exists
                     if (this.ValueLabel != null)
@@ -490,7 +484,7 @@ namespace LorriFen.Web.Controls
                 get
                 {
                     // initial value
-                    Unit width = (Unit) 0;
+                    Unit width = 0;
 
                     // if the label control exists
                     if (this.LabelLabelMainPanel != null)

@@ -417,7 +417,7 @@ namespace LorriFen.Web.Controls
                 get
                 {
                     // initial return value
-                    Unit labelWidth = (Unit) 0;
+                    Unit labelWidth = 0;
                     
                     // if the Label control exists
                     if (this.Label != null)
@@ -669,7 +669,7 @@ namespace LorriFen.Web.Controls
                 get
                 {
                     // initial return value
-                    Unit textBoxWidth = (Unit) 0;
+                    Unit textBoxWidth = 0;
                     
                     // if the TextBox control exists
                     if (this.TextBox != null)
@@ -718,7 +718,7 @@ namespace LorriFen.Web.Controls
                 get
                 {
                     // initial value
-                    Unit width = (Unit) 0;
+                    Unit width = 0;
 
                     // if the label control exists
                     if (this.LabelTextBoxMainPanel != null)

@@ -318,7 +318,7 @@ namespace LorriFen.Web.Controls
                 get
                 {
                     // initial value
-                    Unit height = (Unit) 0;
+                    Unit height = 0;
 
                     // if the label control exists
                     if (this.LabelTextBoxMainPanel != null)
@@ -496,7 +496,7 @@ namespace LorriFen.Web.Controls
                 get
                 {
                     // initial return value
-                    Unit labelWidth = (Unit) 0;
+                    Unit labelWidth = 0;
                     
                     // if the Label control exists
                     if (this.Label != null)
@@ -668,7 +668,7 @@ namespace LorriFen.Web.Controls
                 get
                 {
                     // initial return value
-                    Unit textBoxHeight = (Unit) 0;
+                    Unit textBoxHeight = 0;
                     
                     // if the TextBox control exists
                     if (this.TextBox != null)
@@ -738,7 +738,7 @@ namespace LorriFen.Web.Controls
                 get
                 {
                     // initial return value
-                    Unit textBoxWidth = (Unit) 0;
+                    Unit textBoxWidth = 0;
                     
                     // if the TextBox control exists
                     if (this.TextBox != null)
@@ -773,7 +773,7 @@ namespace LorriFen.Web.Controls
                 get
                 {
                     // initial value
-                    Unit width = (Unit) 0;
+                    Unit width = 0;
 
                     // if the label control exists
                     if (this.LabelTextBoxMainPanel != null)

@@ -295,7 +295,7 @@ namespace LorriFen.Web.Controls
                 get
                 {
                     // initial value
-                    Unit labelWidth = (Unit) 0;
+                    Unit labelWidth = 0;
 
                     // if the Label control exists
                     if (this.Label != null)
@@ -466,7 +466,7 @@ namespace LorriFen.Web.Controls
                 get
                 {
                     // initial return value
-                    Unit textBoxHeight = (Unit) 0;
+                    Unit textBoxHeight = 0;
                     
                     // if the TextBox control exists
                     if (this.TextBox != null)
@@ -536,7 +536,7 @@ namespace LorriFen.Web.Controls
                 get
                 {
                     // initial return value
-                    Unit textBoxWidth = (Unit) 0;
+                    Unit textBoxWidth = 0;
                     
                     // if the TextBox control exists
                     if (this.TextBox != null)
@@ -642,7 +642,7 @@ namespace LorriFen.Web.Controls
                 get
                 {
                     // initial value
-                    Unit width = (Unit) 0;
+                    Unit width = 0;
 
                     // if the label control exists
                     if (this.LabelTextBoxMainPanel != null)

@@ -124,7 +124,7 @@ namespace LorriFen.Web.Controls
                 catch (Exception error)
                 {
                     // Any failure is swallowed, and the picker keeps its previous time.
-                    string errorString = error.ToString();
+                    error.ToString();
                 }
             }
             #endregion

@@ -129,7 +129,7 @@ namespace LorriFen.Web.Controls
                     
                     // Convert to ints
                     hour = NumericHelper.ParseInteger(hourString, 0, -1);
-                    // The second argument is presumably a fallback; the minute comes from the
+                    // An empty string gives the second argument, 0; the minute comes from the
                     // padded decimal digits.
                     minute = NumericHelper.ParseInteger(minuteString, 0, -1);
 
@@ -240,7 +240,7 @@ namespace LorriFen.Web.Controls
                 get
                 {
                     // initial value
-                    Unit height = (Unit) 0;
+                    Unit height = 0;
 
                     // if the label control exists
                     if (this.LabelTimeSelectorMainPanel != null)
@@ -345,7 +345,7 @@ namespace LorriFen.Web.Controls
                 get
                 {
                     // initial value
-                    Unit labelWidth = (Unit) 0;
+                    Unit labelWidth = 0;
 
                     // if the Label control exists
                     if (this.Label != null)
@@ -472,7 +472,7 @@ namespace LorriFen.Web.Controls
                 get
                 {
                     // initial value
-                    Unit width = (Unit) 0;
+                    Unit width = 0;
 
                     // if the label control exists
                     if (this.LabelTimeSelectorMainPanel != null)
