@@ -67,10 +67,10 @@ namespace LorriFen.Web.Controls
                 this.CalendarButton = this.FindControl("CalendarButton") as ImageButton;
                 this.CalendarExtender = this.FindControl("CalendarExtender") as CalendarExtender;
                 // Get the image url
-                string imagePrefix = this.Page.ClientScript.GetWebResourceUrl(this.GetType(), "LorriFen.Web.Controls.Resources.Calendar.png");
+                string imageUrl = this.Page.ClientScript.GetWebResourceUrl(this.GetType(), "LorriFen.Web.Controls.Resources.Calendar.png");
                 // Page.ClientScript is used here, so FrameworkInitialize runs with Page already
                 // set. Calendar.png must be registered as a web resource.
-                CalendarButton.ImageUrl = imagePrefix;
+                CalendarButton.ImageUrl = imageUrl;
 
             }
             #endregion

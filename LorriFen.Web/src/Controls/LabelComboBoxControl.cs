@@ -229,7 +229,7 @@ namespace LorriFen.Web.Controls
                     if ((names != null) && (names.Length > 0) && (values != null) && (values.Length == names.Length))
                     {
                         // iterate the collection of names as strings
-                        foreach (string var in names)
+                        foreach (string name in names)
                         {
                             // Increment the value for the property 'counter'
                             counter++;
@@ -239,7 +239,7 @@ namespace LorriFen.Web.Controls
 
                             // This is for the enums and is done so that 3+ will show up. If an underscore is
                             // passed in, that is how they get replaced.
-                            itemName = var.Replace("_", " ");
+                            itemName = name.Replace("_", " ");
 
                             // Create a filled ListItem
                             ListItem item = new ListItem(itemName, itemValue);
