@@ -4,7 +4,7 @@ using Xunit;
 
 namespace LorriFen.Web.Tests
 {
-    // W1: a control's own rules, run without the site.
+    // A control's own rules, run without the site.
     public class ControlTests
     {
         // the time selector control with its selector, as its template gives it

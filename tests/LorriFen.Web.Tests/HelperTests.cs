@@ -4,7 +4,7 @@ using Xunit;
 
 namespace LorriFen.Web.Tests
 {
-    // W6: the helpers' rules.
+    // The helpers' rules.
     public class HelperTests
     {
         [Theory]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace LorriFen.Web.Tests
 {
-    // W1-W5, over HTTP against the site that WebControlsSample/start-site started.
+    // The sample site's pages, over HTTP against the site that WebControlsSample/start-site started.
     public class SamplePageTests
     {
         private readonly SampleSite site = new SampleSite();
