@@ -21,8 +21,8 @@ namespace WebControlsSample.EventHandlers
             {
                 // default
                 double defaultHeight = 16;
-                // closedHeight counts the expanded panels; it is scaled by 1.2 below.
-                double closedHeight = 0;
+                // Counts the expanded panels; it is scaled by 1.2 below.
+                double expandedPanels = 0;
                 // With 8.8 header padding and a 4 border, each expanded panel adds 12.8 to the
                 // height.
                 double headerPadding = 8.8;
@@ -45,11 +45,11 @@ namespace WebControlsSample.EventHandlers
                 if (ExampleContainer.Expanded)
                 {
                     // Worked example: with two panels expanded, defaultHeight is 16 + 2*12.8 =
-                    // 41.6 and closedHeight is 2. newClosedHeight is then 4 + 2*1.2 = 6.4, so the
+                    // 41.6 and expandedPanels is 2. paddingHeight is then 4 + 2*1.2 = 6.4, so the
                     // total is 48 and the string is "48em".
                     defaultHeight += (headerPadding + containerBorder);
                     // The 1d literal keeps the count in double arithmetic.
-                    closedHeight += 1d;
+                    expandedPanels += 1d;
                 }
 
                 // If this control is expanded, it is a full size control
@@ -57,7 +57,7 @@ namespace WebControlsSample.EventHandlers
                 {
                     // The same per-panel increment as above, for Container2.
                     defaultHeight += (headerPadding + containerBorder);
-                    closedHeight += 1d;
+                    expandedPanels += 1d;
                 }
 
                 // If this control is expanded, it is a full size control
@@ -65,7 +65,7 @@ namespace WebControlsSample.EventHandlers
                 {
                     // The same per-panel increment, for Container3.
                     defaultHeight += (headerPadding + containerBorder);
-                    closedHeight += 1d;
+                    expandedPanels += 1d;
                 }
 
                 // If this control is expanded, it is a full size control
@@ -73,14 +73,14 @@ namespace WebControlsSample.EventHandlers
                 {
                     // The same per-panel increment, for Container4.
                     defaultHeight += (headerPadding + containerBorder);
-                    closedHeight += 1d;
+                    expandedPanels += 1d;
                 }
 
-                // Calculate the height for the closed Unit
-                double newClosedHeight = containerPadding + (closedHeight * 1.2);
+                // Calculate the padding height of the expanded panels
+                double paddingHeight = containerPadding + (expandedPanels * 1.2);
 
-                // add the collapsed height to the default
-                defaultHeight += newClosedHeight;
+                // add the padding height to the default
+                defaultHeight += paddingHeight;
 
                 // get the default height as a string
                 string height = defaultHeight.ToString() + "em";
