@@ -6,7 +6,6 @@ namespace DorleNex.ClientApps.ChessClient
     using DorleNex.ClientApps.ChessClient.Util;
     using ObjectLibrary.BusinessObjects;
     using ObjectLibrary.Enumerations;
-    using Util;
 
     /// <summary>
     /// This class contains support for the 'GameView'.

@@ -276,10 +276,10 @@ namespace DorleNex.ClientApps.ChessClient
 			{
 				foreach (var room in Rooms)
 				{
-					var clubItem = new System.Windows.Controls.ListBoxItem();
-					clubItem.Background = System.Windows.Media.Brushes.Gainsboro;
-					clubItem.Content = room.RoomName;
-					RoomListBox.Items.Add(clubItem);
+					var roomItem = new System.Windows.Controls.ListBoxItem();
+					roomItem.Background = System.Windows.Media.Brushes.Gainsboro;
+					roomItem.Content = room.RoomName;
+					RoomListBox.Items.Add(roomItem);
 				}
 			}
 		}
@@ -333,15 +333,15 @@ namespace DorleNex.ClientApps.ChessClient
 						// Button rows are taller than label rows (36 against 28) so the 22-high
 						// button fits with its margin.
 						tableWhite.Height = 36;
-						var sitatTableWhite = new System.Windows.Controls.Button();
-						sitatTableWhite.Tag = new TableInvitation(tableView, SideEnum.White);
-						sitatTableWhite.Click += new System.Windows.RoutedEventHandler(SitAtTableButton_Click);
-						sitatTableWhite.Content = "Sit White";
-						sitatTableWhite.Width = 80;
-						sitatTableWhite.Margin = new System.Windows.Thickness(4, 1, 0, 0);
-						sitatTableWhite.Height = 22;
-						sitatTableWhite.VerticalAlignment = System.Windows.VerticalAlignment.Top;
-						tableWhite.Content = sitatTableWhite;
+						var sitWhiteButton = new System.Windows.Controls.Button();
+						sitWhiteButton.Tag = new TableInvitation(tableView, SideEnum.White);
+						sitWhiteButton.Click += new System.Windows.RoutedEventHandler(SitAtTableButton_Click);
+						sitWhiteButton.Content = "Sit White";
+						sitWhiteButton.Width = 80;
+						sitWhiteButton.Margin = new System.Windows.Thickness(4, 1, 0, 0);
+						sitWhiteButton.Height = 22;
+						sitWhiteButton.VerticalAlignment = System.Windows.VerticalAlignment.Top;
+						tableWhite.Content = sitWhiteButton;
 					}
 					TableListBox.Items.Add(tableWhite);
 
@@ -356,16 +356,16 @@ namespace DorleNex.ClientApps.ChessClient
 					}
 					else
 					{
-						var sitatTable = new System.Windows.Controls.Button();
-						sitatTable.Tag = new TableInvitation(tableView, SideEnum.Black);
-						sitatTable.Click += new System.Windows.RoutedEventHandler(SitAtTableButton_Click);
+						var sitBlackButton = new System.Windows.Controls.Button();
+						sitBlackButton.Tag = new TableInvitation(tableView, SideEnum.Black);
+						sitBlackButton.Click += new System.Windows.RoutedEventHandler(SitAtTableButton_Click);
 						tableBlack.Height = 36;
-						sitatTable.Content = "Sit Black";
-						sitatTable.VerticalAlignment = System.Windows.VerticalAlignment.Top;
-						sitatTable.Width = 80;
-						sitatTable.Margin = new System.Windows.Thickness(4, 0, 0, 2);
-						sitatTable.Height = 22;
-						tableBlack.Content = sitatTable;
+						sitBlackButton.Content = "Sit Black";
+						sitBlackButton.VerticalAlignment = System.Windows.VerticalAlignment.Top;
+						sitBlackButton.Width = 80;
+						sitBlackButton.Margin = new System.Windows.Thickness(4, 0, 0, 2);
+						sitBlackButton.Height = 22;
+						tableBlack.Content = sitBlackButton;
 					}
 					TableListBox.Items.Add(tableBlack);
 				}

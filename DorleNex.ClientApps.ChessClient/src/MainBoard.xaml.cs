@@ -34,7 +34,7 @@ namespace DorleNex.ClientApps.ChessClient
         /// <summary>
         /// The piece a drag last started on; Drop and Piece_QueryContinueDrag act on it.
         /// </summary>
-        private PieceBaseClass draggedImage;
+        private PieceBaseClass draggedPiece;
         /// <summary>
         /// Board orientation. DrawHeaders, DrawPieces and DisplayPlayer all read it, and FlipBoard
         /// toggles it and redraws both.
@@ -222,9 +222,6 @@ namespace DorleNex.ClientApps.ChessClient
             {
                 // The dragged Image
                 PieceBaseClass image = this.DraggedPiece;
-
-                // encapsulate
-                string name = boardSquare.Name;
 
                 // verify the image is valid
                 if ((image.CurrentSquare != null) && (image.CurrentSquare != boardSquare))
@@ -532,10 +529,10 @@ namespace DorleNex.ClientApps.ChessClient
                 if (message != null)
                 {
                     // Determine the type
-                    MessageTypeEnum Type = message.MessageType;
+                    MessageTypeEnum messageType = message.MessageType;
 
                     // switch
-                    switch (Type)
+                    switch (messageType)
                     {
                         #region case MessageType = MessageTypeEnum.Connect
                         // Connect has no body and falls through to Disconnect, so both are
@@ -695,7 +692,7 @@ namespace DorleNex.ClientApps.ChessClient
                 foreach (UIElement element in MainGrid.Children)
                 {
                     // Get a reference to the element
-                    remove = element as UIElement;
+                    remove = element;
 
                     // Try to cast this as a PieceBaseClass object
                     p = element as PieceBaseClass;
@@ -716,7 +713,7 @@ namespace DorleNex.ClientApps.ChessClient
                 foreach (UIElement element in lstPieceBaseClasses)
                 {
                     // Get a reference to the element
-                    remove = element as UIElement;
+                    remove = element;
 
                     // Remove this piece
                     MainGrid.Children.Remove(remove);
@@ -780,12 +777,12 @@ namespace DorleNex.ClientApps.ChessClient
                 double borderThickness = 3;
 
                 // Create a grid length of 80 pixels for the rows and 100 pixels for the columns
-                GridLength gridLength32 = new GridLength(80);
+                GridLength rowHeight = new GridLength(80);
                 // Rows are 80 pixels high and columns 100 wide, so squares are wider than tall. In
                 // the loops below, dark flips once per row and once per square. Eight flips per
                 // row bring it back to its value at the row's start, so the extra row flip is what
                 // staggers the colours: row 0 starts light and row 1 starts dark.
-                GridLength gridLength = new GridLength(100);
+                GridLength columnWidth = new GridLength(100);
 
                 // Add 8 columns
                 for (int columnCounter = 0; columnCounter < 8; columnCounter++)
@@ -794,7 +791,7 @@ namespace DorleNex.ClientApps.ChessClient
                     ColumnDefinition column = new ColumnDefinition();
 
                     // Set the Column Width
-                    column.Width = gridLength;
+                    column.Width = columnWidth;
 
                     // Add this column
                     MainGrid.ColumnDefinitions.Add(column);
@@ -807,7 +804,7 @@ namespace DorleNex.ClientApps.ChessClient
                     RowDefinition row = new RowDefinition();
 
                     // Set the Row Height
-                    row.Height = gridLength32;
+                    row.Height = rowHeight;
 
                     // Add this row
                     MainGrid.RowDefinitions.Add(row);
@@ -835,10 +832,10 @@ namespace DorleNex.ClientApps.ChessClient
                         square.Name = name;
 
                         // Set the Width to 100 pixels
-                        square.Width = gridLength.Value;
+                        square.Width = columnWidth.Value;
 
                         // Set the Height to 80 pixels
-                        square.Height = gridLength32.Value;
+                        square.Height = rowHeight.Value;
 
                         // set the column
                         square.Column = counterY;
@@ -893,7 +890,7 @@ namespace DorleNex.ClientApps.ChessClient
                         line1.X1 = 0;
                         line1.X2 = 0;
                         line1.Y1 = 0;
-                        line1.Y2 = gridLength32.Value;
+                        line1.Y2 = rowHeight.Value;
                         line1.HorizontalAlignment = HorizontalAlignment.Left;
                         line1.VerticalAlignment = VerticalAlignment.Center;
                         line1.StrokeThickness = borderThickness;
@@ -902,7 +899,7 @@ namespace DorleNex.ClientApps.ChessClient
                         Line line2 = new Line();
                         line2.Stroke = System.Windows.Media.Brushes.Black;
                         line2.X1 = 0;
-                        line2.X2 = gridLength.Value;
+                        line2.X2 = columnWidth.Value;
                         line2.Y1 = 0;
                         line2.Y2 = 0;
                         line2.HorizontalAlignment = HorizontalAlignment.Left;
@@ -924,10 +921,10 @@ namespace DorleNex.ClientApps.ChessClient
                             // the line, so at 100 - 3 + 1 = 98 it covers 96.5 to 99.5 and stays
                             // inside the 100-pixel square.
                             line3.Stroke = System.Windows.Media.Brushes.Black;
-                            line3.X1 = gridLength.Value - borderThickness + 1;
-                            line3.X2 = gridLength.Value - borderThickness + 1;
+                            line3.X1 = columnWidth.Value - borderThickness + 1;
+                            line3.X2 = columnWidth.Value - borderThickness + 1;
                             line3.Y1 = 0;
-                            line3.Y2 = gridLength32.Value;
+                            line3.Y2 = rowHeight.Value;
                             line3.HorizontalAlignment = HorizontalAlignment.Left;
                             line3.VerticalAlignment = VerticalAlignment.Center;
                             line3.StrokeThickness = borderThickness;
@@ -946,9 +943,9 @@ namespace DorleNex.ClientApps.ChessClient
                             // the square width.
                             line4.Stroke = System.Windows.Media.Brushes.Black;
                             line4.X1 = 0;
-                            line4.X2 = gridLength.Value + 1;
-                            line4.Y1 = gridLength32.Value - borderThickness + 1;
-                            line4.Y2 = gridLength32.Value - borderThickness + 1;
+                            line4.X2 = columnWidth.Value + 1;
+                            line4.Y1 = rowHeight.Value - borderThickness + 1;
+                            line4.Y2 = rowHeight.Value - borderThickness + 1;
                             line4.HorizontalAlignment = HorizontalAlignment.Left;
                             line4.VerticalAlignment = VerticalAlignment.Center;
                             line4.StrokeThickness = borderThickness;
@@ -1999,8 +1996,8 @@ namespace DorleNex.ClientApps.ChessClient
         /// </summary>
         public PieceBaseClass DraggedPiece
         {
-            get { return draggedImage; }
-            set { draggedImage = value; }
+            get { return draggedPiece; }
+            set { draggedPiece = value; }
         }
 
 

@@ -1,6 +1,5 @@
 namespace DorleNex.ClientApps.ChessClient
 {
-    using ChessClient.Util;
     using System;
     using System.Windows;
     using DorleNex.ClientApps.ChessClient.Util;
