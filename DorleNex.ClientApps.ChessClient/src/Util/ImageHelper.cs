@@ -102,33 +102,33 @@ namespace DorleNex.ClientApps.ChessClient.Util
         /// </returns>
         public static PieceBaseClass CreateImage(ChessPieceEnum chessPiece, bool white)
         {
-            PieceBaseClass chippost = null;
+            PieceBaseClass piece = null;
 
             if (white)
             {
                 // The cast stands outside the try, so an InvalidCastException or a factory
                 // exception reaches the caller.
-                chippost = (PieceBaseClass)PieceFactory.CreaePiece(chessPiece, SideEnum.White);
+                piece = (PieceBaseClass)PieceFactory.CreaePiece(chessPiece, SideEnum.White);
             }
             else
             {
-                chippost = (PieceBaseClass)PieceFactory.CreaePiece(chessPiece, SideEnum.Black);
+                piece = (PieceBaseClass)PieceFactory.CreaePiece(chessPiece, SideEnum.Black);
             }
 
             try
             {
                 // Every piece gets 80 by 64 whatever the bitmap's size; a null Source leaves an
                 // empty element of that size.
-                chippost.Width = 80;
-                chippost.Height = 64;
-                chippost.Source = CreateBitmap(chessPiece, white);
+                piece.Width = 80;
+                piece.Height = 64;
+                piece.Source = CreateBitmap(chessPiece, white);
             }
             catch (Exception error)
             {
                 string err = error.ToString();
             }
 
-            return chippost;
+            return piece;
         }
 
 
@@ -151,30 +151,30 @@ namespace DorleNex.ClientApps.ChessClient.Util
         /// </returns>
         public static PieceBaseClass CreateImage(ChessPieceEnum chessPiece, bool white, int columnIndex, int rowIndex)
         {
-            PieceBaseClass chippost = null ;
+            PieceBaseClass piece = null ;
 
             if (white)
             {
-                chippost = (PieceBaseClass)PieceFactory.CreaePiece(chessPiece, SideEnum.White);
+                piece = (PieceBaseClass)PieceFactory.CreaePiece(chessPiece, SideEnum.White);
             }
             else
             {
-                chippost = (PieceBaseClass)PieceFactory.CreaePiece(chessPiece, SideEnum.Black);
+                piece = (PieceBaseClass)PieceFactory.CreaePiece(chessPiece, SideEnum.Black);
             }
 
 
             try
             {
-                chippost.Width = 80;
-                chippost.Height = 64;
-                chippost.Source = CreateBitmap(chessPiece, white);
+                piece.Width = 80;
+                piece.Height = 64;
+                piece.Source = CreateBitmap(chessPiece, white);
             }
             catch (Exception error)
             {
                 string err = error.ToString();
             }
 
-            return chippost;
+            return piece;
         }
 
         /// <summary>
