@@ -350,9 +350,6 @@ namespace DorleNex.ClientApps.ChessClient
         /// </summary>
         private void Image_MouseDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
-            // encapsulate
-            Image image = sender as Image;
-
             // if the left mouse button was clicked
             if (e.ButtonState == System.Windows.Input.MouseButtonState.Pressed)
             {
