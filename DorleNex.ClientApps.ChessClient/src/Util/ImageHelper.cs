@@ -193,35 +193,35 @@ namespace DorleNex.ClientApps.ChessClient.Util
             string source = "";
             // Builds \Images\ + color + piece + .png in lower case with no separator, e.g. a black
             // rook gives \Images\blackrook.png.
-            var color = new StringBuilder(@"\Images\");
+            var path = new StringBuilder(@"\Images\");
             if (white)
             {
-                color.Append("white");
+                path.Append("white");
             }
             else
             {
-                color.Append("black");
+                path.Append("black");
             }
 
             switch (chessPiece)
             {
                 case ChessPieceEnum.Pawn:
-                    color.Append("pawn");
+                    path.Append("pawn");
                     break;
                 case ChessPieceEnum.Knight:
-                    color.Append("knight");
+                    path.Append("knight");
                     break;
                 case ChessPieceEnum.Bishop:
-                    color.Append("bishop");
+                    path.Append("bishop");
                     break;
                 case ChessPieceEnum.Rook:
-                    color.Append("rook");
+                    path.Append("rook");
                     break;
                 case ChessPieceEnum.Queen:
-                    color.Append("queen");
+                    path.Append("queen");
                     break;
                 case ChessPieceEnum.King:
-                    color.Append("king");
+                    path.Append("king");
                     break;
 
                 // An unlisted value adds no piece name, giving \Images\white.png or
@@ -230,8 +230,8 @@ namespace DorleNex.ClientApps.ChessClient.Util
                     break;
             }
 
-            color.Append(".png");
-            source = color.ToString();
+            path.Append(".png");
+            source = path.ToString();
 
             return source;
         }
