@@ -102,33 +102,33 @@ namespace DorleNex.ClientApps.ChessClient.Util
         /// </returns>
         public static PieceBaseClass CreateImage(ChessPieceEnum chessPiece, bool white)
         {
-            PieceBaseClass chippost = null;
+            PieceBaseClass piece = null;
 
             if (white)
             {
                 // The cast stands outside the try, so an InvalidCastException or a factory
                 // exception reaches the caller.
-                chippost = (PieceBaseClass)PieceFactory.CreaePiece(chessPiece, SideEnum.White);
+                piece = (PieceBaseClass)PieceFactory.CreaePiece(chessPiece, SideEnum.White);
             }
             else
             {
-                chippost = (PieceBaseClass)PieceFactory.CreaePiece(chessPiece, SideEnum.Black);
+                piece = (PieceBaseClass)PieceFactory.CreaePiece(chessPiece, SideEnum.Black);
             }
 
             try
             {
                 // Every piece gets 80 by 64 whatever the bitmap's size; a null Source leaves an
                 // empty element of that size.
-                chippost.Width = 80;
-                chippost.Height = 64;
-                chippost.Source = CreateBitmap(chessPiece, white);
+                piece.Width = 80;
+                piece.Height = 64;
+                piece.Source = CreateBitmap(chessPiece, white);
             }
             catch (Exception error)
             {
                 string err = error.ToString();
             }
 
-            return chippost;
+            return piece;
         }
 
 
@@ -151,30 +151,30 @@ namespace DorleNex.ClientApps.ChessClient.Util
         /// </returns>
         public static PieceBaseClass CreateImage(ChessPieceEnum chessPiece, bool white, int columnIndex, int rowIndex)
         {
-            PieceBaseClass chippost = null ;
+            PieceBaseClass piece = null ;
 
             if (white)
             {
-                chippost = (PieceBaseClass)PieceFactory.CreaePiece(chessPiece, SideEnum.White);
+                piece = (PieceBaseClass)PieceFactory.CreaePiece(chessPiece, SideEnum.White);
             }
             else
             {
-                chippost = (PieceBaseClass)PieceFactory.CreaePiece(chessPiece, SideEnum.Black);
+                piece = (PieceBaseClass)PieceFactory.CreaePiece(chessPiece, SideEnum.Black);
             }
 
 
             try
             {
-                chippost.Width = 80;
-                chippost.Height = 64;
-                chippost.Source = CreateBitmap(chessPiece, white);
+                piece.Width = 80;
+                piece.Height = 64;
+                piece.Source = CreateBitmap(chessPiece, white);
             }
             catch (Exception error)
             {
                 string err = error.ToString();
             }
 
-            return chippost;
+            return piece;
         }
 
         /// <summary>
@@ -193,35 +193,35 @@ namespace DorleNex.ClientApps.ChessClient.Util
             string source = "";
             // Builds \Images\ + color + piece + .png in lower case with no separator, e.g. a black
             // rook gives \Images\blackrook.png.
-            var color = new StringBuilder(@"\Images\");
+            var path = new StringBuilder(@"\Images\");
             if (white)
             {
-                color.Append("white");
+                path.Append("white");
             }
             else
             {
-                color.Append("black");
+                path.Append("black");
             }
 
             switch (chessPiece)
             {
                 case ChessPieceEnum.Pawn:
-                    color.Append("pawn");
+                    path.Append("pawn");
                     break;
                 case ChessPieceEnum.Knight:
-                    color.Append("knight");
+                    path.Append("knight");
                     break;
                 case ChessPieceEnum.Bishop:
-                    color.Append("bishop");
+                    path.Append("bishop");
                     break;
                 case ChessPieceEnum.Rook:
-                    color.Append("rook");
+                    path.Append("rook");
                     break;
                 case ChessPieceEnum.Queen:
-                    color.Append("queen");
+                    path.Append("queen");
                     break;
                 case ChessPieceEnum.King:
-                    color.Append("king");
+                    path.Append("king");
                     break;
 
                 // An unlisted value adds no piece name, giving \Images\white.png or
@@ -230,8 +230,8 @@ namespace DorleNex.ClientApps.ChessClient.Util
                     break;
             }
 
-            color.Append(".png");
-            source = color.ToString();
+            path.Append(".png");
+            source = path.ToString();
 
             return source;
         }
