@@ -26,7 +26,7 @@ namespace DorleNex.Shared.Tests
         [Fact]
         public void EveryRookIsCreatedAsARook()
         {
-            Assert.IsType<Rook>(PieceFactory.CreaePiece(ChessPieceEnum.Rook, SideEnum.White));
+            Assert.IsType<Rook>(PieceFactory.CreatePiece(ChessPieceEnum.Rook, SideEnum.White));
 
             ChessBoard board = new ChessBoard(PieceFactory.NewChessBoard());
             Assert.IsType<Rook>(board.BoardSquares[0].CurrentPiece);

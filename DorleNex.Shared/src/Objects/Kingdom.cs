@@ -112,7 +112,7 @@ namespace DorleNex.Shared.Objects
                 King blackKing = new King(ChessPieceEnum.King, this.Side);
                 Bishop blackKingsBishop = new Bishop(ChessPieceEnum.Bishop, this.Side);
                 Knight blackKingsKnight = new Knight(ChessPieceEnum.Knight, this.Side);
-                Rook blackkKingsRook = new Rook(ChessPieceEnum.Rook, this.Side);
+                Rook blackKingsRook = new Rook(ChessPieceEnum.Rook, this.Side);
 
                 // create eight black pawns ...
                 Pawn blackQueensRookPawn = new Pawn(ChessPieceEnum.Pawn, this.Side);
@@ -137,7 +137,7 @@ namespace DorleNex.Shared.Objects
                 blackKing.AssignBoardSquare(FindBoardSquare(this.CurrentPosition.BlackKing));
                 blackKingsBishop.AssignBoardSquare(FindBoardSquare(this.CurrentPosition.BlackKingsBishop));
                 blackKingsKnight.AssignBoardSquare(FindBoardSquare(this.CurrentPosition.BlackKingsKnight));
-                blackkKingsRook.AssignBoardSquare(FindBoardSquare(this.CurrentPosition.BlackKingsRook));
+                blackKingsRook.AssignBoardSquare(FindBoardSquare(this.CurrentPosition.BlackKingsRook));
 
                 // pawns ...
                 blackQueensRookPawn.AssignBoardSquare(FindBoardSquare(this.CurrentPosition.BlackQueensRookPawn));
@@ -159,7 +159,7 @@ namespace DorleNex.Shared.Objects
                 this.Pieces.Add(blackKing);
                 this.Pieces.Add(blackKingsBishop);
                 this.Pieces.Add(blackKingsKnight);
-                this.Pieces.Add(blackkKingsRook);
+                this.Pieces.Add(blackKingsRook);
 
                 // pawns ...
                 this.Pieces.Add(blackQueensRookPawn);

@@ -11,7 +11,7 @@ namespace DorleNex.Shared.Objects
     /// </summary>
     public class TableInvitation
     {
-        #region Private Fieds
+        #region Private Fields
         TableView table;
         SideEnum sideToPlay;
         #endregion

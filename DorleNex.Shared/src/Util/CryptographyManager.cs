@@ -24,7 +24,7 @@ namespace DorleNex.Shared.Util {
 
             try {
                 if (!string.IsNullOrEmpty(stringToEncrypt)) {
-                    System.Security.Cryptography.TripleDESCryptoServiceProvider crytoProvider;
+                    System.Security.Cryptography.TripleDESCryptoServiceProvider cryptoProvider;
 
                     // hasher used to transform the key
                     MD5CryptoServiceProvider hasher = new MD5CryptoServiceProvider();
@@ -36,13 +36,13 @@ namespace DorleNex.Shared.Util {
                     hasher = null;
 
                     // setup the encryption provider
-                    crytoProvider = new TripleDESCryptoServiceProvider();
+                    cryptoProvider = new TripleDESCryptoServiceProvider();
 
                     // provide the key used to encrypt
-                    crytoProvider.Key = key;
+                    cryptoProvider.Key = key;
 
                     // set the cipher mode
-                    crytoProvider.Mode = System.Security.Cryptography.CipherMode.ECB;
+                    cryptoProvider.Mode = System.Security.Cryptography.CipherMode.ECB;
 
                     // convert the source string into a byte array
                     byte[] data = Encoding.ASCII.GetBytes(stringToEncrypt);
@@ -50,7 +50,7 @@ namespace DorleNex.Shared.Util {
                     // The default PKCS7 padding rounds the data up to whole 8-byte blocks. For
                     // example, 5 ASCII bytes encrypt to 8 bytes, which become 12 Base64
                     // characters. Exactly 8 bytes encrypt to 16 bytes, which become 24 characters.
-                    encryptedData = Convert.ToBase64String(crytoProvider.CreateEncryptor().TransformFinalBlock(data, 0, data.Length));
+                    encryptedData = Convert.ToBase64String(cryptoProvider.CreateEncryptor().TransformFinalBlock(data, 0, data.Length));
                 }
             }
             catch {
@@ -67,7 +67,7 @@ namespace DorleNex.Shared.Util {
 
             try {
                 if (!string.IsNullOrEmpty(stringToEncrypt)) {
-                    System.Security.Cryptography.TripleDESCryptoServiceProvider crytoProvider;
+                    System.Security.Cryptography.TripleDESCryptoServiceProvider cryptoProvider;
                     MD5CryptoServiceProvider hasher;
                     byte[] key, data;
                     string encryptionKey = "ENCRYPTION_KEY_PLACEHOLDER";
@@ -86,19 +86,19 @@ namespace DorleNex.Shared.Util {
                     hasher = null;
 
                     // setup the encryption provider
-                    crytoProvider = new TripleDESCryptoServiceProvider();
+                    cryptoProvider = new TripleDESCryptoServiceProvider();
 
                     // provide the key used to encrypt
-                    crytoProvider.Key = key;
+                    cryptoProvider.Key = key;
 
                     // set the cipher mode
-                    crytoProvider.Mode = System.Security.Cryptography.CipherMode.ECB;
+                    cryptoProvider.Mode = System.Security.Cryptography.CipherMode.ECB;
 
                     // convert the source string into a byte array
                     data = Encoding.ASCII.GetBytes(stringToEncrypt);
 
                     encryptedData =
-                        Convert.ToBase64String(crytoProvider.CreateEncryptor().TransformFinalBlock(data, 0, data.Length));
+                        Convert.ToBase64String(cryptoProvider.CreateEncryptor().TransformFinalBlock(data, 0, data.Length));
                 }
             }
             catch {
@@ -116,7 +116,7 @@ namespace DorleNex.Shared.Util {
             string decryptedData = null;
 
             try {
-                System.Security.Cryptography.TripleDESCryptoServiceProvider crytoProvider;
+                System.Security.Cryptography.TripleDESCryptoServiceProvider cryptoProvider;
 
                 // hasher used to transform the key
                 MD5CryptoServiceProvider hasher = new MD5CryptoServiceProvider();
@@ -128,18 +128,18 @@ namespace DorleNex.Shared.Util {
                 hasher = null;
 
                 // setup the encryption provider
-                crytoProvider = new TripleDESCryptoServiceProvider();
+                cryptoProvider = new TripleDESCryptoServiceProvider();
 
                 // provide the key used to encrypt
-                crytoProvider.Key = key;
+                cryptoProvider.Key = key;
 
                 // set the cipher mode
-                crytoProvider.Mode = System.Security.Cryptography.CipherMode.ECB;
+                cryptoProvider.Mode = System.Security.Cryptography.CipherMode.ECB;
 
                 // convert the source string into a byte array
                 byte[] data = Convert.FromBase64String(stringToDecrypt);
                 decryptedData =
-                    Encoding.ASCII.GetString(crytoProvider.CreateDecryptor().TransformFinalBlock(data, 0, data.Length));
+                    Encoding.ASCII.GetString(cryptoProvider.CreateDecryptor().TransformFinalBlock(data, 0, data.Length));
             }
             catch (Exception ex) {
                 string error = ex.ToString();
@@ -155,7 +155,7 @@ namespace DorleNex.Shared.Util {
             string decryptedData = null;
 
             try {
-                System.Security.Cryptography.TripleDESCryptoServiceProvider crytoProvider;
+                System.Security.Cryptography.TripleDESCryptoServiceProvider cryptoProvider;
                 MD5CryptoServiceProvider hasher;
                 byte[] key, data;
                 string encryptionKey = "ENCRYPTION_KEY_PLACEHOLDER";
@@ -174,18 +174,18 @@ namespace DorleNex.Shared.Util {
                 hasher = null;
 
                 // setup the encryption provider
-                crytoProvider = new TripleDESCryptoServiceProvider();
+                cryptoProvider = new TripleDESCryptoServiceProvider();
 
                 // provide the key used to encrypt
-                crytoProvider.Key = key;
+                cryptoProvider.Key = key;
 
                 // set the cipher mode
-                crytoProvider.Mode = System.Security.Cryptography.CipherMode.ECB;
+                cryptoProvider.Mode = System.Security.Cryptography.CipherMode.ECB;
 
                 // convert the source string into a byte array
                 data = Convert.FromBase64String(stringToDecrypt);
                 decryptedData =
-                    Encoding.ASCII.GetString(crytoProvider.CreateDecryptor().TransformFinalBlock(data, 0, data.Length));
+                    Encoding.ASCII.GetString(cryptoProvider.CreateDecryptor().TransformFinalBlock(data, 0, data.Length));
             }
             catch {
             }

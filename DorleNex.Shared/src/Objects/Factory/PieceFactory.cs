@@ -19,7 +19,7 @@ namespace DorleNex.Shared.Objects.Factory
         /// <summary>
         /// Gives null for any kind not listed in the switch.
         /// </summary>
-        public static IChessPiece CreaePiece(ChessPieceEnum chessPiece, SideEnum side) {
+        public static IChessPiece CreatePiece(ChessPieceEnum chessPiece, SideEnum side) {
             IChessPiece result = null;
 
             switch (chessPiece) {
