@@ -108,11 +108,11 @@ namespace DorleNex.ClientApps.ChessClient.Util
             {
                 // The cast stands outside the try, so an InvalidCastException or a factory
                 // exception reaches the caller.
-                piece = (PieceBaseClass)PieceFactory.CreaePiece(chessPiece, SideEnum.White);
+                piece = (PieceBaseClass)PieceFactory.CreatePiece(chessPiece, SideEnum.White);
             }
             else
             {
-                piece = (PieceBaseClass)PieceFactory.CreaePiece(chessPiece, SideEnum.Black);
+                piece = (PieceBaseClass)PieceFactory.CreatePiece(chessPiece, SideEnum.Black);
             }
 
             try
@@ -155,11 +155,11 @@ namespace DorleNex.ClientApps.ChessClient.Util
 
             if (white)
             {
-                piece = (PieceBaseClass)PieceFactory.CreaePiece(chessPiece, SideEnum.White);
+                piece = (PieceBaseClass)PieceFactory.CreatePiece(chessPiece, SideEnum.White);
             }
             else
             {
-                piece = (PieceBaseClass)PieceFactory.CreaePiece(chessPiece, SideEnum.Black);
+                piece = (PieceBaseClass)PieceFactory.CreatePiece(chessPiece, SideEnum.Black);
             }
 
 

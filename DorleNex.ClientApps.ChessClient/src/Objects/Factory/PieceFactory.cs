@@ -13,7 +13,7 @@ namespace DorleNex.ClientApps.ChessClient.Objects.Factory
         /// <summary>
         /// This method returns an Image chessPiece based upon passed in values.
         /// </summary>
-        public static IChessPiece CreaePiece(ChessPieceEnum chessPiece, SideEnum side)
+        public static IChessPiece CreatePiece(ChessPieceEnum chessPiece, SideEnum side)
         {
             // find out what type of ChessPiece to create
             switch (chessPiece)
