@@ -10,7 +10,7 @@ namespace ChessClient.Objects.Factory
         /// Returns a new piece for the given type and side. A type with no matching case below
         /// returns null, so callers must handle a null result.
         /// </summary>
-        public static IChessPiece CreaePiece(ChessPieceEnum chessPiece, SideEnum side)
+        public static IChessPiece CreatePiece(ChessPieceEnum chessPiece, SideEnum side)
         {
             IChessPiece piece = null;
 
