@@ -11,7 +11,7 @@ namespace DorleNex.ServerApps.Shared.Objects.Factory
         /// Returns the class matching the kind, with Piece set to the same value. Any kind not
         /// listed returns null.
         /// </summary>
-        public static IChessPiece CreaePiece(ChessPieceEnum chessPiece, SideEnum side)
+        public static IChessPiece CreatePiece(ChessPieceEnum chessPiece, SideEnum side)
         {
             IChessPiece chessPieceToReturn = null;
             switch (chessPiece)
