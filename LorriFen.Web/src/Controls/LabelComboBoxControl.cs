@@ -83,11 +83,11 @@ namespace LorriFen.Web.Controls
 
         #region Methods
 
-            #region FindItemIndexByValue(string itemValue, bool alowPartialMatch = false)
+            #region FindItemIndexByValue(string itemValue, bool allowPartialMatch = false)
             /// <summary>
             /// This method returns the index of the item with the value given, or -1 if not found
             /// </summary>
-            public int FindItemIndexByValue(string itemValue, bool alowPartialMatch = false)
+            public int FindItemIndexByValue(string itemValue, bool allowPartialMatch = false)
             {
                 // Returns -1 if not found
                 int foundIndex = -1;
@@ -144,7 +144,7 @@ namespace LorriFen.Web.Controls
                                 // the value "A_B".
                                 break;
                             }
-                            else if ((alowPartialMatch == true) && (matchedValue.Contains(itemToMatch)))
+                            else if ((allowPartialMatch == true) && (matchedValue.Contains(itemToMatch)))
                             {
                                 // partial match
                                 foundIndex = counter;
